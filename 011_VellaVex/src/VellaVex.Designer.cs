@@ -68,7 +68,7 @@ namespace VellaVex
             // 
             // imageList1
             // 
-            this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
+            this.imageList1.Images.AddRange(new System.Drawing.Image[] { new System.Drawing.Bitmap(24, 24), new System.Drawing.Bitmap(24, 24), new System.Drawing.Bitmap(24, 24), new System.Drawing.Bitmap(24, 24) });
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
             this.imageList1.Images.SetKeyName(0, "workstation_network_24_24.png");
             this.imageList1.Images.SetKeyName(1, "pci_card_24_24.png");

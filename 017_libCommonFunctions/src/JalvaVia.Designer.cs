@@ -208,6 +208,9 @@ namespace libCommonFunctions
                 case JalvaViaButton.YesNo:
                     createYesNoButton(top, lang);
                     break;
+                case JalvaViaButton.OK:
+                    createOkButton(top);
+                    break;
             }
         }
 

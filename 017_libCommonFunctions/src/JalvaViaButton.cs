@@ -14,7 +14,13 @@ namespace libCommonFunctions
         YesNoCancel,
 
         /// <summary>The jalvaVia will display Ok and Cancel buttons</summary>
-        OkCancel
+        OkCancel,
+
+        /// <summary>The jalvaVia will display an Ok button</summary>
+        OK,
+
+        OKCancel = OkCancel,
+        RetryCancel = OkCancel
     }
 
     /// <summary>
@@ -32,7 +38,14 @@ namespace libCommonFunctions
         Error,
 
         /// <summary>Success icon</summary>
-        Success
+        Success,
+
+        Info = Information,
+        Question = Information,
+        Hand = Error,
+        Stop = Error,
+        ERROR = Error,
+        Check = Success
     }
 
     /// <summary>
@@ -47,6 +60,7 @@ namespace libCommonFunctions
         Yes,
         No,
         Cancel,
-        Ok
+        Ok,
+        OK = Ok
     }
 }

@@ -17,7 +17,10 @@ namespace libCommonFunctions
         {
             NORMAL,
             WARNING,
-            ERROR
+            ERROR,
+            Normal = NORMAL, Info = NORMAL, info = NORMAL, NOTIFICATION = NORMAL, success = NORMAL,
+            Warning = WARNING,
+            Error = ERROR, error = ERROR
         }
         public string message, extra;
         public LogType logType;
@@ -124,7 +127,7 @@ namespace libCommonFunctions
         /// <param name="message"></param>
         /// <param name="extra"></param>
         /// <param name="logType"></param>
-        public void AddLog(string message, string extra, LoggerLog.LogType logType)
+        public void AddLog(string message, string extra, LoggerLog.LogType logType = LoggerLog.LogType.NORMAL)
         {
             LoggerLog temp = new LoggerLog(message, extra, logType);
             lock (logQueue)

@@ -187,7 +187,7 @@ namespace libCommonFunctions
         /// <param name="componentName">The string containing the component name to retrieve the translation</param>
         /// <param name="extra">A string array. Each item will be replace (i.e translated_text.Replace("%" + index, item))</param>
         /// <returns>The string containing the translated text</returns>
-        public string GetTranslatedText(Hashtable device, Hashtable lang, String componentName, String[] extra)
+        public string GetTranslatedText(Hashtable device, Hashtable lang, String componentName, params String[] extra)
         {
             String translatedText = GetTranslatedText(device, lang, componentName);
 

@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace VellaVex.Tests
+{
+    /// <summary>
+    /// Helpers shared by the tests: the program folder they run in, private members of the forms, and
+    /// closing the dialogs a job opens.
+    /// </summary>
+    static class Program
+    {
+        public static readonly string Folder = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "/";
+
+        public static T Get<T>(object owner, string name)
+        {
+            Type type = owner as Type ?? owner.GetType();
+            const BindingFlags flags = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+            for (; type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, flags);
+                if (field != null)
+                    return (T)field.GetValue(owner is Type ? null : owner);
+            }
+            throw new MissingFieldException(name);
+        }
+
+        public static object Call(object owner, string name, params object[] args)
+        {
+            Type type = owner as Type ?? owner.GetType();
+            MethodInfo method = type.GetMethod(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+            return method.Invoke(owner is Type ? null : owner, args);
+        }
+
+        /// <summary>
+        /// Runs the action while every dialog it opens is answered by <paramref name="answer"/> (or
+        /// closed); returns the texts of the dialogs seen, each as "title|labels...".
+        /// </summary>
+        public static List<string> WithDialogs(Action action, Func<Form, bool> answer = null, params Form[] keep)
+        {
+            List<string> seen = new List<string>();
+            HashSet<Form> known = new HashSet<Form>(keep);
+            foreach (Form f in Application.OpenForms) known.Add(f);
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in new List<Form>(EnumerateForms()))
+                {
+                    if (known.Contains(f) || !f.Visible) continue;
+                    known.Add(f);
+                    string text = f.Text;
+                    foreach (Control c in f.Controls) text += "|" + c.Text;
+                    seen.Add(text);
+                    if (answer == null || !answer(f)) f.Close();
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return seen;
+        }
+
+        static IEnumerable<Form> EnumerateForms()
+        {
+            foreach (Form f in Application.OpenForms) yield return f;
+        }
+
+        /// <summary>Pumps the message loop until the condition holds or the time is up.</summary>
+        public static bool WaitFor(Func<bool> condition, int milliseconds = 10000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!condition())
+            {
+                if (DateTime.Now > end) return false;
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            return true;
+        }
+    }
+}
