@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using libCommonFunctions;
@@ -12,13 +13,6 @@ namespace VellaVex.Tests
 {
     public class HostTests
     {
-        static global::VellaVex.VellaVex StartHost()
-        {
-            global::VellaVex.VellaVex host = new global::VellaVex.VellaVex();
-            host.Show();
-            return host;
-        }
-
         [Fact]
         public void StartShowsThisPcAndTools()
         {
@@ -70,7 +64,8 @@ namespace VellaVex.Tests
             {
                 Get<ToolStripMenuItem>(host, "frenchToolStripMenuItem").PerformClick();
                 Assert.Equal("Journal", Get<Label>(host, "lab_logs").Text);
-                Assert.Equal("Outils", Get<TreeView>(host, "devicesExplorationMenu").Nodes[0].Nodes[0].Text);
+                var categories = Get<TreeView>(host, "devicesExplorationMenu").Nodes[0].Nodes.Cast().Select(n => n.Text);
+                Assert.Equal(new[] { "Cartes PCI", "Outils" }, categories);
                 Assert.Equal("fr", File.ReadAllText(Folder + "Lang/Current_Lang.conf").Trim());
                 Assert.Equal("fr", new Model().GetCurrentLang());
                 Get<ToolStripMenuItem>(host, "germanToolStripMenuItem").PerformClick();

@@ -70,6 +70,18 @@ namespace VellaVex.Tests
             foreach (Form f in Application.OpenForms) yield return f;
         }
 
+        /// <summary>
+        /// Starts the host's main window as Main does. Only the newest window listens to the logger:
+        /// the program has one window, the tests make many.
+        /// </summary>
+        public static global::VellaVex.VellaVex StartHost()
+        {
+            typeof(libCommonFunctions.Logger).GetField("newLog", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(libCommonFunctions.Logger.Instance, null);
+            global::VellaVex.VellaVex host = new global::VellaVex.VellaVex();
+            host.Show();
+            return host;
+        }
+
         /// <summary>Pumps the message loop until the condition holds or the time is up.</summary>
         public static bool WaitFor(Func<bool> condition, int milliseconds = 10000)
         {
