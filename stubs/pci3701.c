@@ -1,16 +1,36 @@
 /* Stand-in for the PCI-3701 board driver "PCI3701.dll" (built as libPCI3701.so): plays the boards in
  * memory for this process. Settings: PCI3701_BOARDS (board count, default 1), PCI3701_SERIAL (serial
  * number of board 0, the next boards count on; default 400101), PCI3701_CHANNELS (transducer channels
- * per board, default 8). */
+ * per board, default 8), PCI3701_FIRMWARE (4 characters, default "1.05"). Each board keeps a
+ * transducer database of at most 14 entries, a primary-line state and a load-logic (flash) machine
+ * whose image carries its firmware version in its first 4 bytes. */
 #include <stdint.h>
 #include <stdlib.h>
 #include <string.h>
 
 #define MAX_BOARDS 8
+#define MAX_TRANSDUCERS 14
+#define FLASH_SIZE 16384
+#define BOARD_ID 0x41646469u
+
+typedef struct {
+    uint8_t index;
+    double range, sensitivity, frequency, voltage, impedance;
+    uint8_t calibrated;
+} transducer_t;
+
+enum { LOGIC_IDLE, LOGIC_WRITING, LOGIC_READING };
 
 typedef struct {
     uint32_t serial;
     uint8_t channels;
+    transducer_t transducers[MAX_TRANSDUCERS];
+    int transducer_count;
+    uint8_t primary_line;      /* bit 0: open line, bit 1: short circuit */
+    int primary_calibrated;
+    int logic_mode, logic_busy, logic_pending;
+    uint32_t logic_pointer, logic_length, firmware;
+    uint8_t flash[FLASH_SIZE];
 } board_t;
 
 typedef struct {
@@ -27,6 +47,12 @@ static int setting(const char *name, int fallback)
     return value && *value ? atoi(value) : fallback;
 }
 
+/* 4 ASCII characters, 7 bits each, first character highest. */
+static uint32_t pack_version(const uint8_t *text)
+{
+    return ((uint32_t)(text[0] & 0x7F) << 21) | ((uint32_t)(text[1] & 0x7F) << 14) | ((uint32_t)(text[2] & 0x7F) << 7) | (text[3] & 0x7F);
+}
+
 static void init_boards(void)
 {
     if (board_count >= 0)
@@ -37,6 +63,14 @@ static void init_boards(void)
     for (int i = 0; i < board_count; i++) {
         boards[i].serial = (uint32_t)setting("PCI3701_SERIAL", 400101) + i;
         boards[i].channels = (uint8_t)setting("PCI3701_CHANNELS", 8);
+        /* Two maker transducers are on a new board. */
+        boards[i].transducers[0] = (transducer_t){1, 2.0, 80.0, 5000.0, 3.0, 0.2, 1};
+        boards[i].transducers[1] = (transducer_t){2, 5.0, 40.0, 10000.0, 1.0, 0.35, 0};
+        boards[i].transducer_count = 2;
+        const char *fw = getenv("PCI3701_FIRMWARE");
+        if (!fw || strlen(fw) < 4)
+            fw = "1.05";
+        boards[i].firmware = pack_version((const uint8_t *)fw);
     }
 }
 
@@ -86,5 +120,176 @@ int i_PCI3701_GetBoardSerialNumber(handle_t *handle, uint32_t *serial)
 int i_PCI3701_GetNumberOfTransducerChannels(handle_t *handle, uint8_t *channels)
 {
     *channels = handle->board->channels;
+    return 0;
+}
+
+/* ---- transducer database ---- */
+
+static transducer_t *find_transducer(board_t *board, uint8_t index)
+{
+    for (int i = 0; i < board->transducer_count; i++)
+        if (board->transducers[i].index == index)
+            return &board->transducers[i];
+    return NULL;
+}
+
+int i_PCI3701_GetAvailableTransducerTypes(handle_t *handle, uint8_t *indexes, uint8_t size, uint8_t *count)
+{
+    board_t *board = handle->board;
+    *count = 0;
+    for (int i = 0; i < board->transducer_count && i < size; i++)
+        indexes[(*count)++] = board->transducers[i].index;
+    return 0;
+}
+
+int i_PCI3701_TransducerDatabaseReadTransducerInfo(handle_t *handle, uint8_t index, double *range, double *sensitivity,
+                                                   double *frequency, double *voltage, uint8_t *calibrated)
+{
+    transducer_t *t = find_transducer(handle->board, index);
+    if (!t)
+        return fail("no transducer of this index on the board", 2);
+    *range = t->range;
+    *sensitivity = t->sensitivity;
+    *frequency = t->frequency;
+    *voltage = t->voltage;
+    *calibrated = t->calibrated;
+    return 0;
+}
+
+/* Adds the transducer, or replaces the entry of the same index; a replaced entry must be calibrated again. */
+int i_PCI3701_TransducerDatabaseAdd(handle_t *handle, uint8_t index, double range, double sensitivity, double frequency,
+                                    double voltage, double impedance)
+{
+    board_t *board = handle->board;
+    transducer_t *t = find_transducer(board, index);
+    if (!t) {
+        if (board->transducer_count >= MAX_TRANSDUCERS)
+            return fail("the board database is full", 3);
+        t = &board->transducers[board->transducer_count++];
+    }
+    *t = (transducer_t){index, range, sensitivity, frequency, voltage, impedance, 0};
+    return 0;
+}
+
+int i_PCI3701_TransducerDatabaseDelete(handle_t *handle, uint8_t index)
+{
+    board_t *board = handle->board;
+    transducer_t *t = find_transducer(board, index);
+    if (!t)
+        return fail("no transducer of this index on the board", 2);
+    *t = board->transducers[--board->transducer_count];
+    return 0;
+}
+
+/* ---- primary line ---- */
+
+/* Stand-in control: what the primary line of board `index` shows (bit 0 open line, bit 1 short circuit). */
+int PCI3701_StandIn_SetPrimaryLine(uint8_t index, uint8_t state)
+{
+    init_boards();
+    if (index >= board_count)
+        return -1;
+    boards[index].primary_line = state;
+    return 0;
+}
+
+int i_PCI3701_CalibratePrimaryLineTest(handle_t *handle)
+{
+    handle->board->primary_calibrated = 1;
+    return 0;
+}
+
+int i_PCI3701_TestPrimaryLine(handle_t *handle, uint8_t *status)
+{
+    if (!handle->board->primary_calibrated)
+        return fail("the primary line test is not calibrated", 4);
+    *status = handle->board->primary_line;
+    return 0;
+}
+
+int i_PCI3701_RearmPrimaryLine(handle_t *handle)
+{
+    handle->board->primary_line = 0;
+    return 0;
+}
+
+/* ---- load logic: 3 erase, 5 write, 1 end, 9 read back, 0x21 reset (starts the new image), 0 abort ---- */
+
+int i_PCI3701_LoadLogicCommand(handle_t *handle, uint32_t command)
+{
+    board_t *board = handle->board;
+    switch (command) {
+    case 3:
+        board->logic_length = 0;
+        board->logic_pending = 0;
+        board->logic_mode = LOGIC_IDLE;
+        break;
+    case 5:
+        board->logic_pointer = 0;
+        board->logic_length = 0;
+        board->logic_mode = LOGIC_WRITING;
+        break;
+    case 1:
+        if (board->logic_mode == LOGIC_WRITING)
+            board->logic_pending = 1;
+        board->logic_mode = LOGIC_IDLE;
+        break;
+    case 9:
+        board->logic_pointer = 0;
+        board->logic_mode = LOGIC_READING;
+        break;
+    case 0x21:
+        if (board->logic_pending && board->logic_length >= 4)
+            board->firmware = pack_version(board->flash);
+        board->logic_pending = 0;
+        board->logic_mode = LOGIC_IDLE;
+        break;
+    case 0:
+        board->logic_pending = 0;
+        board->logic_mode = LOGIC_IDLE;
+        break;
+    default:
+        return fail("unknown load logic command", 5);
+    }
+    board->logic_busy = 2;
+    return 0;
+}
+
+/* Bytes past the flash size are lost, so a larger image fails its read back. */
+int i_PCI3701_LoadLogicWrite(handle_t *handle, uint32_t data)
+{
+    board_t *board = handle->board;
+    if (board->logic_mode != LOGIC_WRITING)
+        return fail("load logic is not in write mode", 6);
+    if (board->logic_pointer < FLASH_SIZE)
+        board->flash[board->logic_pointer] = (uint8_t)data;
+    board->logic_length = ++board->logic_pointer;
+    return 0;
+}
+
+int i_PCI3701_LoadLogicRead(handle_t *handle, uint32_t *data)
+{
+    board_t *board = handle->board;
+    if (board->logic_mode != LOGIC_READING) {
+        *data = BOARD_ID;
+        return 0;
+    }
+    uint32_t at = board->logic_pointer++;
+    *data = (at < board->logic_length && at < FLASH_SIZE) ? board->flash[at] : 0xFF;
+    return 0;
+}
+
+int i_PCI3701_GetLoadLogicStatus(handle_t *handle, uint8_t *busy)
+{
+    board_t *board = handle->board;
+    *busy = board->logic_busy > 0;
+    if (board->logic_busy > 0)
+        board->logic_busy--;
+    return 0;
+}
+
+int i_PCI3701_GetFirmwareVersion(handle_t *handle, uint32_t *version)
+{
+    *version = handle->board->firmware;
     return 0;
 }

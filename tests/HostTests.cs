@@ -103,9 +103,9 @@ namespace VellaVex.Tests
             global::VellaVex.VellaVex host = StartHost();
             try
             {
-                var about = WithDialogs(() => Get<ToolStripMenuItem>(host, "aboutToolStripMenuItem").PerformClick());
+                var about = WithDialogs(() => Get<ToolStripMenuItem>(host, "aboutToolStripMenuItem").PerformClick(), d => { d.Close(); return true; });
                 Assert.Contains(about, d => d.Contains("|" + typeof(global::VellaVex.VellaVex).Assembly.GetName().Version));
-                var contact = WithDialogs(() => Get<ToolStripMenuItem>(host, "contactToolStripMenuItem").PerformClick());
+                var contact = WithDialogs(() => Get<ToolStripMenuItem>(host, "contactToolStripMenuItem").PerformClick(), d => { d.Close(); return true; });
                 Assert.Contains(contact, d => d.StartsWith("Contact|VELVANO-DATA GmbH"));
             }
             finally { host.Close(); }

@@ -28,6 +28,7 @@ namespace VellaVex.Tests
         [Fact]
         public void ScanFindsEveryRegistryBoardAndThe3701FromItsDriver()
         {
+            DetachClosedHosts();
             Hashtable scan = new Model().GetAllDevicesConnected();
             ArrayList boards = (ArrayList)scan["PCI boards"];
             Assert.Equal(4, boards.Count);

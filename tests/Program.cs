@@ -38,8 +38,9 @@ namespace VellaVex.Tests
         }
 
         /// <summary>
-        /// Runs the action while every dialog it opens is answered by <paramref name="answer"/> (or
-        /// closed); returns the texts of the dialogs seen, each as "title|labels...".
+        /// Runs the action while every dialog it opens is answered by <paramref name="answer"/>, or
+        /// closed if it is a message box; returns the texts of the dialogs seen, each as
+        /// "title|labels...".
         /// </summary>
         public static List<string> WithDialogs(Action action, Func<Form, bool> answer = null, params Form[] keep)
         {
@@ -56,7 +57,7 @@ namespace VellaVex.Tests
                     string text = f.Text;
                     foreach (Control c in f.Controls) text += "|" + c.Text;
                     seen.Add(text);
-                    if (answer == null || !answer(f)) f.Close();
+                    if ((answer == null || !answer(f)) && f is libCommonFunctions.JalvaVia) f.Close();
                 }
             };
             timer.Start();
@@ -76,10 +77,43 @@ namespace VellaVex.Tests
         /// </summary>
         public static global::VellaVex.VellaVex StartHost()
         {
-            typeof(libCommonFunctions.Logger).GetField("newLog", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(libCommonFunctions.Logger.Instance, null);
+            DetachClosedHosts();
             global::VellaVex.VellaVex host = new global::VellaVex.VellaVex();
             host.Show();
             return host;
+        }
+
+        /// <summary>The logger's listeners are the host windows of earlier tests, now closed.</summary>
+        public static void DetachClosedHosts()
+        {
+            typeof(libCommonFunctions.Logger).GetField("newLog", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(libCommonFunctions.Logger.Instance, null);
+        }
+
+        /// <summary>Clicks the button of a message box that carries this text.</summary>
+        public static bool Click(Form dialog, string text)
+        {
+            foreach (Control c in dialog.Controls)
+                if (c is Button && c.Text == text) { ((Button)c).PerformClick(); return true; }
+            return false;
+        }
+
+        /// <summary>
+        /// Scans as the host does and builds a function plug-in's Form1 for the named device as the
+        /// host's button does: the device's information, "current directory" and "dll name".
+        /// </summary>
+        public static Form OpenFunction(string category, string deviceName, string dll, Action<System.Collections.Hashtable> change = null)
+        {
+            DetachClosedHosts();
+            Model model = new Model();
+            System.Collections.Hashtable arguments = new System.Collections.Hashtable();
+            foreach (List<string[]> device in (System.Collections.ArrayList)model.GetAllDevicesConnected()[category])
+                if (device.Exists(pair => pair[0] == "name" && pair[1] == deviceName))
+                    foreach (string[] pair in device) arguments.Add(pair[0], pair[1]);
+            arguments.Add("current directory", model.GetCurrentDirectory());
+            arguments.Add("dll name", dll);
+            if (change != null) change(arguments);
+            Form form = (Form)AppDomain.CurrentDomain.CreateInstanceFromAndUnwrap(model.GetCurrentDirectory() + "/Function/" + dll, "VellaVex.Form1", false, BindingFlags.Default, null, new object[] { arguments }, null, null);
+            return form;
         }
 
         /// <summary>Pumps the message loop until the condition holds or the time is up.</summary>

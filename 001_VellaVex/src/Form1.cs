@@ -432,17 +432,17 @@ public class Form1 : Form
 		}
 		// Board and maker entries are only displayed here, and nothing from the details form is
 		// written back. Only the customer list applies the dialog's result.
-		new TransducerDetailsForm(device, lang, translation, index, transducerType, impedance, sensitivity, transducerName, frequency, veff, range, editing: true).ShowDialog();
+		new TransducerDetailsForm(device, lang, translation, index, transducerType, impedance, sensitivity, transducerName, frequency, veff, range, readOnly: true).ShowDialog();
 	}
 
 	private void callalorDatabaseListView_DoubleClick(object sender, EventArgs e)
 	{
-		new TransducerDetailsForm(device, lang, translation, adDatabase.Records[callalorDatabaseListView.SelectedIndices[0]].Index, adDatabase.Records[callalorDatabaseListView.SelectedIndices[0]].Type, adDatabase.Records[callalorDatabaseListView.SelectedIndices[0]].Impedance, adDatabase.Records[callalorDatabaseListView.SelectedIndices[0]].Sensitivity, adDatabase.Records[callalorDatabaseListView.SelectedIndices[0]].Name, adDatabase.Records[callalorDatabaseListView.SelectedIndices[0]].Frequency, adDatabase.Records[callalorDatabaseListView.SelectedIndices[0]].Veff, adDatabase.Records[callalorDatabaseListView.SelectedIndices[0]].Range, editing: true).ShowDialog();
+		new TransducerDetailsForm(device, lang, translation, adDatabase.Records[callalorDatabaseListView.SelectedIndices[0]].Index, adDatabase.Records[callalorDatabaseListView.SelectedIndices[0]].Type, adDatabase.Records[callalorDatabaseListView.SelectedIndices[0]].Impedance, adDatabase.Records[callalorDatabaseListView.SelectedIndices[0]].Sensitivity, adDatabase.Records[callalorDatabaseListView.SelectedIndices[0]].Name, adDatabase.Records[callalorDatabaseListView.SelectedIndices[0]].Frequency, adDatabase.Records[callalorDatabaseListView.SelectedIndices[0]].Veff, adDatabase.Records[callalorDatabaseListView.SelectedIndices[0]].Range, readOnly: true).ShowDialog();
 	}
 
 	private void customDatabaseListView_DoubleClick(object sender, EventArgs e)
 	{
-		TransducerDetailsForm transducerDetailsForm = new TransducerDetailsForm(device, lang, translation, customerDatabase.Records[customDatabaseListView.SelectedIndices[0]].Index, customerDatabase.Records[customDatabaseListView.SelectedIndices[0]].Type, customerDatabase.Records[customDatabaseListView.SelectedIndices[0]].Impedance, customerDatabase.Records[customDatabaseListView.SelectedIndices[0]].Sensitivity, customerDatabase.Records[customDatabaseListView.SelectedIndices[0]].Name, customerDatabase.Records[customDatabaseListView.SelectedIndices[0]].Frequency, customerDatabase.Records[customDatabaseListView.SelectedIndices[0]].Veff, customerDatabase.Records[customDatabaseListView.SelectedIndices[0]].Range, editing: false);
+		TransducerDetailsForm transducerDetailsForm = new TransducerDetailsForm(device, lang, translation, customerDatabase.Records[customDatabaseListView.SelectedIndices[0]].Index, customerDatabase.Records[customDatabaseListView.SelectedIndices[0]].Type, customerDatabase.Records[customDatabaseListView.SelectedIndices[0]].Impedance, customerDatabase.Records[customDatabaseListView.SelectedIndices[0]].Sensitivity, customerDatabase.Records[customDatabaseListView.SelectedIndices[0]].Name, customerDatabase.Records[customDatabaseListView.SelectedIndices[0]].Frequency, customerDatabase.Records[customDatabaseListView.SelectedIndices[0]].Veff, customerDatabase.Records[customDatabaseListView.SelectedIndices[0]].Range, readOnly: false);
 		transducerDetailsForm.ShowDialog();
 		if (transducerDetailsForm.DialogResult == DialogResult.OK)
 		{
