@@ -7,6 +7,7 @@ using System.Drawing;
 using System.Collections.Generic;
 
 using ZedGraph;
+using LineChart;
 using System.Runtime.InteropServices;
 
 namespace VellaVex
