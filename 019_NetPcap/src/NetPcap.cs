@@ -138,7 +138,7 @@ namespace NetPcap
         [DllImport("wpcap.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl,
             EntryPoint = "pcap_open")]
         private static extern IntPtr
-            pcap_open(string source, int snaplen, int flags, int read_timeout, IntPtr auth, ref IntPtr errbuff);
+            pcap_open(string source, int snaplen, int flags, int read_timeout, IntPtr auth, IntPtr errbuff);
         
         [DllImport("wpcap.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl,
             EntryPoint = "pcap_freealldevs")]
@@ -146,7 +146,7 @@ namespace NetPcap
 
         [DllImport("wpcap.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl,
             EntryPoint = "pcap_findalldevs")]
-        private static extern int pcap_findalldevs(ref IntPtr alldevs, ref IntPtr errbuff);
+        private static extern int pcap_findalldevs(ref IntPtr alldevs, IntPtr errbuff);
 
        [DllImport("wpcap.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl,
             EntryPoint = "pcap_next_ex")]
@@ -240,7 +240,7 @@ namespace NetPcap
 
             // On failure pcap writes its message into the error buffer and the method returns null
             // rather than an empty list.
-            if (pcap_findalldevs(ref devPointer, ref errorBuffPtr) != 0)
+            if (pcap_findalldevs(ref devPointer, errorBuffPtr) != 0)
             {
                 Console.WriteLine("Error finding all devs : " + Marshal.PtrToStringUni(errorBuffPtr));
                 return null;
@@ -259,18 +259,22 @@ namespace NetPcap
                 // null when no interface matches.
                 deviceDetail.MacAddress = GetMacAddress(pcapIf.name);
                 addresses = pcapIf.addresses;
-                // Every address node overwrites IpAddress and Netmask, so the last node in the
-                // list wins. With no addresses both stay null.
+                // Every IPv4 address node overwrites IpAddress and Netmask, so the last one in the
+                // list wins. With none both stay null.
                 while (addresses != IntPtr.Zero)
                 {
                     // Reading the node as pcap_if is used only for its leading 'next' pointer,
                     // which sits at the same offset as pcap_addr.next.
                     pcap_if ifa = (pcap_if)Marshal.PtrToStructure(addresses, typeof(pcap_if));
                     pcap_addr pcapAddress = (pcap_addr)Marshal.PtrToStructure(addresses, typeof(pcap_addr));
-                    sockaddr_in sin = (sockaddr_in)Marshal.PtrToStructure(pcapAddress.addr, typeof(sockaddr_in));
-                    sockaddr_in sinMask = (sockaddr_in)Marshal.PtrToStructure(pcapAddress.netmask, typeof(sockaddr_in));
-                    deviceDetail.IpAddress = sin.addr[0] + "." + sin.addr[1] + "." + sin.addr[2] + "." + sin.addr[3];
-                    deviceDetail.Netmask = sinMask.addr[0] + "." + sinMask.addr[1] + "." + sinMask.addr[2] + "." + sinMask.addr[3];
+                    // Only IPv4 nodes (family AF_INET = 2) with a netmask are read.
+                    if (pcapAddress.addr != IntPtr.Zero && pcapAddress.netmask != IntPtr.Zero && Marshal.ReadInt16(pcapAddress.addr) == 2)
+                    {
+                        sockaddr_in sin = (sockaddr_in)Marshal.PtrToStructure(pcapAddress.addr, typeof(sockaddr_in));
+                        sockaddr_in sinMask = (sockaddr_in)Marshal.PtrToStructure(pcapAddress.netmask, typeof(sockaddr_in));
+                        deviceDetail.IpAddress = sin.addr[0] + "." + sin.addr[1] + "." + sin.addr[2] + "." + sin.addr[3];
+                        deviceDetail.Netmask = sinMask.addr[0] + "." + sinMask.addr[1] + "." + sinMask.addr[2] + "." + sinMask.addr[3];
+                    }
                     addresses = ifa.next;
                 }
                 deviceDetailList.Add(deviceDetail);
@@ -334,7 +338,7 @@ namespace NetPcap
             // Snapshot length 65536 captures whole frames. The adapter is opened in promiscuous
             // mode with a 1000 ms read timeout, which is the interval SniffPacket waits before it
             // stops.
-            adapterHandle = pcap_open(device.Name, 65536, PCAP_OPEN_FLAGS_PROMISCUOUS, 1000, IntPtr.Zero, ref errorBuffPtr);
+            adapterHandle = pcap_open(device.Name, 65536, PCAP_OPEN_FLAGS_PROMISCUOUS, 1000, IntPtr.Zero, errorBuffPtr);
             if (adapterHandle == IntPtr.Zero)
             {
                 Console.WriteLine("Error opening device : " + Marshal.PtrToStringUni(errorBuffPtr));
