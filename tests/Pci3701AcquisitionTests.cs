@@ -101,7 +101,7 @@ namespace VellaVex.Tests
                 Assert.True(WaitFor(() => value.Text.EndsWith(" V")));
                 Next(form, "Put the transducer of channel 1 at position 0 mm");
                 Assert.EndsWith(" mm", value.Text);
-                Next(form, "Put the transducer of channel 1 at position 1 mm");
+                Next(form, "Put the transducer of channel 1 at position " + Get<NumericUpDown>(form, "calibrationPositionNumericUpDown").Value + " mm");
                 Next(form, "Connect only one transducer");
                 Assert.True(WaitFor(() => Get<Label>(form, "currentStepValueLabel").Text == "Calibration finished"));
                 Assert.True(Get<Button>(form, "startButton").Enabled);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -89,6 +90,19 @@ namespace VellaVex.Tests
             typeof(libCommonFunctions.Logger).GetField("newLog", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(libCommonFunctions.Logger.Instance, null);
         }
 
+        /// <summary>
+        /// Answers a file dialog with this path (the dialog must not list pictures: Mono's picture
+        /// preview deadlocks on closing). Returns false for any other dialog.
+        /// </summary>
+        public static bool AnswerFileDialog(Form dialog, string path)
+        {
+            Label label = dialog.Controls.OfType<Label>().FirstOrDefault(l => l.Text == "File name:");
+            if (label == null) return false;
+            dialog.Controls.OfType<ComboBox>().OrderBy(c => Math.Abs(c.Top - label.Top)).First().Text = path;
+            dialog.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            return true;
+        }
+
         /// <summary>Clicks the button of a message box that carries this text.</summary>
         public static bool Click(Form dialog, string text)
         {
@@ -106,9 +120,12 @@ namespace VellaVex.Tests
             DetachClosedHosts();
             Model model = new Model();
             System.Collections.Hashtable arguments = new System.Collections.Hashtable();
-            foreach (List<string[]> device in (System.Collections.ArrayList)model.GetAllDevicesConnected()[category])
-                if (device.Exists(pair => pair[0] == "name" && pair[1] == deviceName))
-                    foreach (string[] pair in device) arguments.Add(pair[0], pair[1]);
+            if (category == "Tools")
+                foreach (string[] pair in model.GetInformationForDevice(deviceName, "", category)) arguments.Add(pair[0], pair[1]);
+            else
+                foreach (List<string[]> device in (System.Collections.ArrayList)model.GetAllDevicesConnected()[category])
+                    if (device.Exists(pair => pair[0] == "name" && pair[1] == deviceName))
+                        foreach (string[] pair in device) arguments.Add(pair[0], pair[1]);
             arguments.Add("current directory", model.GetCurrentDirectory());
             arguments.Add("dll name", dll);
             if (change != null) change(arguments);
