@@ -133,6 +133,24 @@ namespace VellaVex.Tests
             return form;
         }
 
+        /// <summary>
+        /// Starts the MSX-E stand-in playing these systems ("ip;type;serial;firmware" each) and points
+        /// the AdScan stand-in's probe at their addresses.
+        /// </summary>
+        public static System.Diagnostics.Process StartMsxe(params string[] systems)
+        {
+            string conf = Path.Combine(Path.GetTempPath(), "vellavex-msxe-" + Guid.NewGuid() + ".conf");
+            File.WriteAllLines(conf, systems);
+            Environment.SetEnvironmentVariable("ADSCAN_TARGETS", string.Join(",", systems.Select(s => s.Split(';')[0]).Distinct()));
+            var process = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono", "\"" + Folder + "../stubs/MsxeStandIn.exe\" \"" + conf + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            process.StandardOutput.ReadLine();
+            return process;
+        }
+
         /// <summary>Pumps the message loop until the condition holds or the time is up.</summary>
         public static bool WaitFor(Func<bool> condition, int milliseconds = 10000)
         {

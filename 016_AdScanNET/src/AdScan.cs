@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
 namespace AdScan_NET
@@ -24,7 +25,7 @@ namespace AdScan_NET
         /// Wraps the native lookup for the device at index and returns its status code, where 0
         /// means success. The native side may also write interfaceIndex.
         /// </summary>
-        public static int GetSystemInfo(Int32 index, out string ip, out string type, out string firmware, out string serial, ref Int32 interfaceIndex)
+        public static int GetSystemInfo(Int32 index, ref string ip, ref string type, ref string firmware, ref string serial, ref Int32 interfaceIndex)
         {
             int status = 0;
             // The native call writes null-terminated ANSI text into these buffers: 32 bytes for
@@ -93,6 +94,22 @@ namespace AdScan_NET
         /// <summary>
         /// The arrays are handed to the native side as they are, with no length check made here.
         /// </summary>
+        /// <summary>
+        /// Name, id and IPv4 addresses of the interface the scan numbered interfaceIndex.
+        /// </summary>
+        public static int GetInterfaceInfo(Int32 index, ref string name, ref string id, ref List<StrIpInfo> ipInfo)
+        {
+            string description, ip, netmask;
+            int status = GetInterfaceInfo(index, out description, out ip, out netmask, out id);
+            if (status != 0)
+            {
+                return status;
+            }
+            name = description;
+            ipInfo = new List<StrIpInfo> { new StrIpInfo { ip = ip, netmask = netmask } };
+            return 0;
+        }
+
         public static int SendPacket(int interfaceIndex, byte[] srcmac, byte[] srcip, int srcport, byte[] dstmac, byte[] dstip, int dstport, string message)
         {
             return DllImport.adscanSendPacket(interfaceIndex, srcmac, srcip, srcport, dstmac, dstip, dstport, message);

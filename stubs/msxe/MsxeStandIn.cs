@@ -1,0 +1,172 @@
+// Stand-in for MSX-E Ethernet systems (data-acquisition devices these machines lack). It plays the
+// systems listed in its setting file (argument 1, default systems.conf beside this file's build), each
+// on its own loopback address:
+// - UDP 30303: answers the discovery probe "MSXE?" of the AdScan stand-in with "type;firmware;serial";
+// - TCP 5555: SOAP 1.1 RPC/encoded, over HTTP (POST /) or as bare XML, dispatched on the body
+//   element's name and namespace http://tempuri.org/<service>.xsd.
+// Only addresses in 127.0.0.0/8 are served.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Xml;
+
+namespace MsxeStandIn
+{
+    /// <summary>One played system and its state.</summary>
+    class MsxeSystem
+    {
+        public string Ip, Type, Serial, Firmware;
+    }
+
+    static class Program
+    {
+        public const int DiscoveryPort = 30303;
+        public const int SoapPort = 5555;
+        const string Envelope = "http://schemas.xmlsoap.org/soap/envelope/";
+
+        static readonly List<MsxeSystem> systems = new List<MsxeSystem>();
+
+        static int Main(string[] args)
+        {
+            string file = args.Length > 0 ? args[0] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "systems.conf");
+            foreach (string line in File.ReadAllLines(file))
+            {
+                string[] fields = line.Split(';');
+                if (line.StartsWith("#") || fields.Length != 4)
+                    continue;
+                if (!IPAddress.Parse(fields[0]).ToString().StartsWith("127."))
+                    throw new ArgumentException("only loopback addresses are served: " + fields[0]);
+                systems.Add(new MsxeSystem { Ip = fields[0], Type = fields[1], Serial = fields[2], Firmware = fields[3] });
+            }
+            foreach (string ip in systems.Select(s => s.Ip).Distinct())
+            {
+                UdpClient discovery = new UdpClient(new IPEndPoint(IPAddress.Parse(ip), DiscoveryPort));
+                new Thread(() => AnswerDiscovery(discovery, ip)) { IsBackground = true }.Start();
+                TcpListener soap = new TcpListener(IPAddress.Parse(ip), SoapPort);
+                soap.Start();
+                new Thread(() => AcceptSoap(soap, ip)) { IsBackground = true }.Start();
+            }
+            Console.WriteLine("MSX-E stand-in: " + systems.Count + " systems");
+            Thread.Sleep(Timeout.Infinite);
+            return 0;
+        }
+
+        static void AnswerDiscovery(UdpClient socket, string ip)
+        {
+            while (true)
+            {
+                IPEndPoint from = new IPEndPoint(IPAddress.Any, 0);
+                byte[] probe = socket.Receive(ref from);
+                if (Encoding.ASCII.GetString(probe) != "MSXE?")
+                    continue;
+                foreach (MsxeSystem system in systems.Where(s => s.Ip == ip))
+                {
+                    byte[] answer = Encoding.ASCII.GetBytes(system.Type + ";" + system.Firmware + ";" + system.Serial);
+                    socket.Send(answer, answer.Length, from);
+                }
+            }
+        }
+
+        static void AcceptSoap(TcpListener listener, string ip)
+        {
+            while (true)
+            {
+                TcpClient client = listener.AcceptTcpClient();
+                new Thread(() => Serve(client, ip)) { IsBackground = true }.Start();
+            }
+        }
+
+        /// <summary>Reads one request (HTTP or bare XML), answers it and closes.</summary>
+        static void Serve(TcpClient client, string ip)
+        {
+            using (client)
+            using (NetworkStream stream = client.GetStream())
+            {
+                try
+                {
+                    MemoryStream received = new MemoryStream();
+                    byte[] buffer = new byte[8192];
+                    string text = "";
+                    bool http = false;
+                    int bodyStart = 0, contentLength = -1;
+                    while (true)
+                    {
+                        int n = stream.Read(buffer, 0, buffer.Length);
+                        if (n <= 0) break;
+                        received.Write(buffer, 0, n);
+                        text = Encoding.UTF8.GetString(received.ToArray());
+                        if (text.StartsWith("POST") || text.StartsWith("GET"))
+                        {
+                            http = true;
+                            int headerEnd = text.IndexOf("\r\n\r\n");
+                            if (headerEnd < 0) continue;
+                            bodyStart = headerEnd + 4;
+                            string length = text.Substring(0, headerEnd).Split('\n').Select(h => h.Trim())
+                                .FirstOrDefault(h => h.StartsWith("Content-Length:", StringComparison.OrdinalIgnoreCase));
+                            contentLength = length == null ? 0 : int.Parse(length.Substring(15).Trim());
+                            if (Encoding.UTF8.GetByteCount(text.Substring(bodyStart)) >= contentLength) break;
+                        }
+                        else if (text.Contains("Envelope>"))
+                            break;
+                    }
+                    string body = http ? text.Substring(bodyStart) : text;
+                    string reply = Dispatch(body, ip);
+                    byte[] replyBytes = Encoding.UTF8.GetBytes(reply);
+                    if (http)
+                    {
+                        string header = "HTTP/1.1 200 OK\r\nContent-Type: text/xml; charset=utf-8\r\nContent-Length: " + replyBytes.Length + "\r\nConnection: close\r\n\r\n";
+                        byte[] headerBytes = Encoding.ASCII.GetBytes(header);
+                        stream.Write(headerBytes, 0, headerBytes.Length);
+                    }
+                    stream.Write(replyBytes, 0, replyBytes.Length);
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine("request failed: " + e.Message);
+                }
+            }
+        }
+
+        /// <summary>Runs the method the body names and wraps its results in a response envelope.</summary>
+        static string Dispatch(string request, string ip)
+        {
+            XmlDocument document = new XmlDocument();
+            document.LoadXml(request);
+            XmlNamespaceManager names = new XmlNamespaceManager(document.NameTable);
+            names.AddNamespace("soap", Envelope);
+            XmlElement call = (XmlElement)document.SelectSingleNode("//soap:Body/*", names);
+            string service = call.NamespaceURI.Replace("http://tempuri.org/", "").Replace(".xsd", "");
+            MsxeSystem system = systems.First(s => s.Ip == ip);
+            StringBuilder results = new StringBuilder();
+            int returnValue = Run(service, call.LocalName, call, system, results);
+            return "<?xml version=\"1.0\" encoding=\"UTF-8\"?><SOAP-ENV:Envelope xmlns:SOAP-ENV=\"" + Envelope
+                + "\" xmlns:SOAP-ENC=\"http://schemas.xmlsoap.org/soap/encoding/\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\""
+                + " xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" xmlns:ns=\"" + call.NamespaceURI + "\"><SOAP-ENV:Body"
+                + " SOAP-ENV:encodingStyle=\"http://schemas.xmlsoap.org/soap/encoding/\"><ns:" + call.LocalName + "Response>"
+                + "<sResponse><iReturnValue>" + returnValue + "</iReturnValue><syserrno>0</syserrno></sResponse>"
+                + results + "</ns:" + call.LocalName + "Response></SOAP-ENV:Body></SOAP-ENV:Envelope>";
+        }
+
+        /// <summary>
+        /// The methods the program calls, by service; each writes its out parameters into results and
+        /// returns iReturnValue (0 = done).
+        /// </summary>
+        static int Run(string service, string method, XmlElement call, MsxeSystem system, StringBuilder results)
+        {
+            switch (service + "." + method)
+            {
+                case "MXCommon.GetModuleType":
+                    results.Append("<sArray xsi:type=\"xsd:base64Binary\">" + Convert.ToBase64String(Encoding.ASCII.GetBytes(system.Type)) + "</sArray>");
+                    return 0;
+                default:
+                    Console.WriteLine("unknown method " + service + "." + method);
+                    return -1;
+            }
+        }
+    }
+}
