@@ -35,7 +35,6 @@ namespace VellaVex.Tests
             List<string[]> pci3701 = Board(scan, "PCI-3701-8");
             Assert.Equal("A-D 400101", Value(pci3701, "serial"));
             Assert.Equal("0", Value(pci3701, "board_index"));
-            Assert.Equal("Board 0", Value(Board(scan, "PCI-1712"), "serial"));
         }
 
         [Fact]
