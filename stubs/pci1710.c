@@ -100,6 +100,14 @@ int i_PCI1710_EepromAMCCRead(handle_t *handle, uint32_t offset, uint32_t *value)
     return 0;
 }
 
+int i_PCI1710_EepromAMCCWrite(handle_t *handle, uint32_t offset, uint32_t value)
+{
+    if (offset >= EEPROM_CELLS)
+        return fail("invalid EEPROM offset", 2);
+    handle->board->eeprom[offset] = value;
+    return 0;
+}
+
 int i_PCI1710_GetBoardHardwareType(handle_t *handle, uint8_t *type)
 {
     *type = handle->board->hardware_type;

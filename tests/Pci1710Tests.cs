@@ -44,6 +44,34 @@ namespace VellaVex.Tests
         }
 
         [Fact]
+        public void ScanKeepsTheSerialWhenTheEepromNumberIsOutOfRange()
+        {
+            PCI1710_NET.PCI1710 board = PCI1710_NET.PCI1710.OpenBoard(0);
+            uint word0, word1;
+            board.EepromRead(0x102, out word0);
+            board.EepromRead(0x104, out word1);
+            Type extension = System.Reflection.Assembly.LoadFrom(Folder + "ScanPlugin/PCI1710_ScanExtension.dll").GetType("VellaVex.scanExtension");
+            try
+            {
+                // 1000000 is past the 6 digits a serial number has.
+                board.EepromWrite(0x102, 0x4240);
+                board.EepromWrite(0x104, 0x0F);
+                var device = new System.Collections.Generic.List<string[]> { new[] { "serial", "Board 0" }, new[] { "board_index", "0" } };
+                Call(extension, "completeInformation", device);
+                Assert.Equal("Board 0", device[0][1]);
+                board.EepromWrite(0x102, word0);
+                board.EepromWrite(0x104, word1);
+                Call(extension, "completeInformation", device);
+                Assert.Equal("A-D 171001", device[0][1]);
+            }
+            finally
+            {
+                board.EepromWrite(0x102, word0);
+                board.EepromWrite(0x104, word1);
+            }
+        }
+
+        [Fact]
         public void FmMakerCreatesAndLoadsAnFmFile()
         {
             Form maker = OpenFunction("Tools", "FM Maker", "WF_FMMaker.dll");
