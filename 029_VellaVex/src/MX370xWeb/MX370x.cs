@@ -1,4 +1,4 @@
-namespace VellaVex.MX370xWeb {
+namespace VellaVex.MX370x {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -81,7 +81,7 @@ namespace VellaVex.MX370xWeb {
 
 		/// <remarks/>
 		public MX370x() {
-			this.Url = global::VellaVex.Properties.Settings.Default.WF_MSXE3711_Monitoring_MX370xWeb_MX370x;
+			this.Url = global::VellaVex.Properties.Settings.Default.MSXECommon_MX370x_MX370x;
 			if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
 				this.UseDefaultCredentials = true;
 				this.useDefaultCredentialsSetExplicitly = false;

@@ -1,4 +1,4 @@
-namespace VellaVex.MXCommonWeb {
+namespace VellaVex.MXCommon {
     using System;
     using System.Web.Services;
     using System.Diagnostics;

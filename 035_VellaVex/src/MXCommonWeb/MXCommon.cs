@@ -1,4 +1,4 @@
-namespace VellaVex.MXCommonWeb {
+namespace VellaVex.MXCommon {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -92,7 +92,7 @@ namespace VellaVex.MXCommonWeb {
 
         /// <remarks/>
         public MXCommon() {
-            this.Url = global::VellaVex.Properties.Settings.Default.WF_MSXExxxx_Monitoring_MXCommonWeb_MXCommon;
+            this.Url = global::VellaVex.Properties.Settings.Default.MSXECommon_MXCommon_MXCommon;
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;
