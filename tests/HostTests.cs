@@ -64,8 +64,8 @@ namespace VellaVex.Tests
             {
                 Get<ToolStripMenuItem>(host, "frenchToolStripMenuItem").PerformClick();
                 Assert.Equal("Journal", Get<Label>(host, "lab_logs").Text);
-                var categories = Get<TreeView>(host, "devicesExplorationMenu").Nodes[0].Nodes.Cast().Select(n => n.Text);
-                Assert.Equal(new[] { "Cartes PCI", "MSX-E", "Outils" }, categories);
+                var categories = Get<TreeView>(host, "devicesExplorationMenu").Nodes[0].Nodes.Cast().Select(n => n.Text).OrderBy(t => t);
+                Assert.Equal(new[] { "Cartes PCI", "MSX-E", "MSX-E manuel", "Outils" }, categories);
                 Assert.Equal("fr", File.ReadAllText(Folder + "Lang/Current_Lang.conf").Trim());
                 Assert.Equal("fr", new Model().GetCurrentLang());
                 Get<ToolStripMenuItem>(host, "germanToolStripMenuItem").PerformClick();

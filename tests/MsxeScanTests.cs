@@ -48,9 +48,10 @@ namespace VellaVex.Tests
         {
             using (var msxe = StartMsxe("127.0.0.14;MSX-E3711-HB-4;A-D 100201;1.4.0", "127.0.0.14;MSX-E3701-HB-8;A-D 100301;1.4.0", "127.0.0.15;MSX-E3311;A-D 100401;1.2.0"))
             {
-                global::VellaVex.VellaVex host = StartHost();
+                global::VellaVex.VellaVex host = null;
                 try
                 {
+                    host = StartHost();
                     TreeNode category = Get<TreeView>(host, "devicesExplorationMenu").Nodes[0].Nodes.Cast().First(n => n.Text == "MSX-E");
                     var red = category.Nodes.Cast().Where(n => n.ForeColor == System.Drawing.Color.Red).Select(n => n.Text);
                     Assert.Equal(new[] { "MSX-E3701-HB-8: A-D 100301", "MSX-E3711-HB-4: A-D 100201" }, red);
@@ -58,7 +59,7 @@ namespace VellaVex.Tests
                 }
                 finally
                 {
-                    host.Close();
+                    host?.Close();
                     msxe.Kill();
                 }
             }

@@ -785,11 +785,11 @@ namespace VellaVex
                         for (int j = 1; j < list_SameAddressIP[i].Count; j++)
                         {
 	                        int index = 0;
-	                        // The MSX-E category is the first child of the root with image index
-	                        // 2.
+	                        // The MSX-E category is the child of the root with its text; "MSX-E
+	                        // manual" has the same image.
 	                        for (index = 0; index < devicesExplorationMenu.Nodes[0].Nodes.Count; index++)
 	                        {
-		                        if (devicesExplorationMenu.Nodes[0].Nodes[index].ImageIndex == 2)
+		                        if (devicesExplorationMenu.Nodes[0].Nodes[index].Text == model.GetText("mess", "MSX-E"))
 			                        break;;
 	                        }
                             devicesExplorationMenu.Nodes[0].Nodes[index].Nodes[Convert.ToInt32(list_SameAddressIP[i][j])].ForeColor = Color.Red;

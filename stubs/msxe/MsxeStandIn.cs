@@ -21,6 +21,16 @@ namespace MsxeStandIn
     class MsxeSystem
     {
         public string Ip, Type, Serial, Firmware;
+        public int ConfigurationSent;
+        /// <summary>The address SetConfigurationValue gave, taken on the next reboot.</summary>
+        public string NextIp;
+
+        /// <summary>The auto-configuration file: what the system is set to.</summary>
+        public byte[] AutoConfiguration()
+        {
+            return Encoding.ASCII.GetBytes("[system]\ntype=" + Type + "\nserial=" + Serial + "\nfirmware=" + Firmware + "\n[network]\nip=" + Ip
+                + "\nnetmask=255.0.0.0\n[dataserver]\nport=8989\nack_mode=n\n");
+        }
     }
 
     static class Program
@@ -30,6 +40,7 @@ namespace MsxeStandIn
         const string Envelope = "http://schemas.xmlsoap.org/soap/envelope/";
 
         static readonly List<MsxeSystem> systems = new List<MsxeSystem>();
+        static readonly HashSet<string> served = new HashSet<string>();
 
         static int Main(string[] args)
         {
@@ -44,16 +55,25 @@ namespace MsxeStandIn
                 systems.Add(new MsxeSystem { Ip = fields[0], Type = fields[1], Serial = fields[2], Firmware = fields[3] });
             }
             foreach (string ip in systems.Select(s => s.Ip).Distinct())
-            {
-                UdpClient discovery = new UdpClient(new IPEndPoint(IPAddress.Parse(ip), DiscoveryPort));
-                new Thread(() => AnswerDiscovery(discovery, ip)) { IsBackground = true }.Start();
-                TcpListener soap = new TcpListener(IPAddress.Parse(ip), SoapPort);
-                soap.Start();
-                new Thread(() => AcceptSoap(soap, ip)) { IsBackground = true }.Start();
-            }
+                Listen(ip);
             Console.WriteLine("MSX-E stand-in: " + systems.Count + " systems");
             Thread.Sleep(Timeout.Infinite);
             return 0;
+        }
+
+        /// <summary>Answers discovery and SOAP on this address from now on.</summary>
+        static void Listen(string ip)
+        {
+            lock (served)
+            {
+                if (!served.Add(ip))
+                    return;
+            }
+            UdpClient discovery = new UdpClient(new IPEndPoint(IPAddress.Parse(ip), DiscoveryPort));
+            new Thread(() => AnswerDiscovery(discovery, ip)) { IsBackground = true }.Start();
+            TcpListener soap = new TcpListener(IPAddress.Parse(ip), SoapPort);
+            soap.Start();
+            new Thread(() => AcceptSoap(soap, ip)) { IsBackground = true }.Start();
         }
 
         static void AnswerDiscovery(UdpClient socket, string ip)
@@ -76,8 +96,10 @@ namespace MsxeStandIn
         {
             while (true)
             {
+                // One request at a time, in the order they come, as a system takes them.
                 TcpClient client = listener.AcceptTcpClient();
-                new Thread(() => Serve(client, ip)) { IsBackground = true }.Start();
+                client.ReceiveTimeout = 2000;
+                Serve(client, ip);
             }
         }
 
@@ -141,15 +163,20 @@ namespace MsxeStandIn
             names.AddNamespace("soap", Envelope);
             XmlElement call = (XmlElement)document.SelectSingleNode("//soap:Body/*", names);
             string service = call.NamespaceURI.Replace("http://tempuri.org/", "").Replace(".xsd", "");
-            MsxeSystem system = systems.First(s => s.Ip == ip);
+            MsxeSystem system = systems.FirstOrDefault(s => s.Ip == ip);
+            if (system == null)
+                throw new InvalidOperationException("no system at " + ip + " any more");
             StringBuilder results = new StringBuilder();
             int returnValue = Run(service, call.LocalName, call, system, results);
+            // Most methods answer a DefaultResponse structure; those below answer its two values bare.
+            string status = "<iReturnValue>" + returnValue + "</iReturnValue><syserrno>0</syserrno>";
+            if (!new[] { "MXCommon.Reboot" }.Contains(service + "." + call.LocalName))
+                status = "<sResponse>" + status + "</sResponse>";
             return "<?xml version=\"1.0\" encoding=\"UTF-8\"?><SOAP-ENV:Envelope xmlns:SOAP-ENV=\"" + Envelope
                 + "\" xmlns:SOAP-ENC=\"http://schemas.xmlsoap.org/soap/encoding/\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\""
                 + " xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" xmlns:ns=\"" + call.NamespaceURI + "\"><SOAP-ENV:Body"
                 + " SOAP-ENV:encodingStyle=\"http://schemas.xmlsoap.org/soap/encoding/\"><ns:" + call.LocalName + "Response>"
-                + "<sResponse><iReturnValue>" + returnValue + "</iReturnValue><syserrno>0</syserrno></sResponse>"
-                + results + "</ns:" + call.LocalName + "Response></SOAP-ENV:Body></SOAP-ENV:Envelope>";
+                + status + results + "</ns:" + call.LocalName + "Response></SOAP-ENV:Body></SOAP-ENV:Envelope>";
         }
 
         /// <summary>
@@ -163,10 +190,48 @@ namespace MsxeStandIn
                 case "MXCommon.GetModuleType":
                     results.Append("<sArray xsi:type=\"xsd:base64Binary\">" + Convert.ToBase64String(Encoding.ASCII.GetBytes(system.Type)) + "</sArray>");
                     return 0;
+                case "MXCommon.GetAutoConfigurationFile":
+                    {
+                        // Sent in chunks of 64 bytes; ulEOF is 1 with the last one.
+                        byte[] file = system.AutoConfiguration();
+                        int length = Math.Min(64, file.Length - system.ConfigurationSent);
+                        byte[] chunk = new byte[length];
+                        Array.Copy(file, system.ConfigurationSent, chunk, 0, length);
+                        system.ConfigurationSent += length;
+                        bool end = system.ConfigurationSent >= file.Length;
+                        if (end)
+                            system.ConfigurationSent = 0;
+                        results.Append("<bArray xsi:type=\"xsd:base64Binary\">" + Convert.ToBase64String(chunk) + "</bArray><ulEOF xsi:type=\"xsd:unsignedLong\">" + (end ? 1 : 0) + "</ulEOF>");
+                        return 0;
+                    }
+                case "MXCommonPrivate.SetConfigurationValue":
+                    {
+                        string key = Bytes(call, "key"), value = Bytes(call, "value");
+                        if (key == "IPADDRESS" && IPAddress.Parse(value).ToString().StartsWith("127."))
+                            system.NextIp = value;
+                        return 0;
+                    }
+                case "MXCommon.Reboot":
+                    if (system.NextIp != null)
+                    {
+                        system.Ip = system.NextIp;
+                        system.NextIp = null;
+                        Listen(system.Ip);
+                    }
+                    return 0;
+                case "MXCommon.SetTime":
+                    return 0;
                 default:
                     Console.WriteLine("unknown method " + service + "." + method);
                     return -1;
             }
+        }
+
+        /// <summary>The text of a parameter sent as an array of byte items ending with 0.</summary>
+        static string Bytes(XmlElement call, string name)
+        {
+            XmlNode parameter = call.SelectSingleNode(name);
+            return new string(parameter.ChildNodes.Cast<XmlNode>().Select(i => (char)byte.Parse(i.InnerText)).TakeWhile(c => c != '\0').ToArray());
         }
     }
 }

@@ -62,7 +62,7 @@ namespace VellaVex
                         continue;
                     }
 
-                    MXCommon soap = new MXCommon();
+                    MXCommon.MXCommon soap = new MXCommon.MXCommon();
                     try
                     {
                         byte[] b = null;
