@@ -179,5 +179,44 @@ namespace VellaVex.Tests
                 }
             }
         }
+
+        [Fact]
+        public void ManualListRefusesASerialAnotherSystemHas()
+        {
+            WriteManualList("MSX-E3711-HB-4;100251;127.0.0.51;a", "MSX-E3311;100252;127.0.0.52;b");
+            try
+            {
+                MSXEXmlConfigurationFile list = new MSXEXmlConfigurationFile();
+                Assert.Equal(-3, list.Edit(new MSXEXmlInfo("MSX-E3311", "127.0.0.52", "100251", "b"), 1));
+                Assert.Equal(-2, list.Edit(new MSXEXmlInfo("MSX-E3311", "127.0.0.52", "100253", "b"), 2));
+                Assert.Equal(0, list.Edit(new MSXEXmlInfo("MSX-E3311", "127.0.0.53", "100252", "c"), 1));
+                Assert.NotEqual(0, list.Add(new MSXEXmlInfo("MSX-E3021", "127.0.0.54", "100251", "d")));
+                list.UpdateIpAddress("127.0.0.55", "127.0.0.51", "A-D100251");
+                MSXEXmlConfigurationFile reread = new MSXEXmlConfigurationFile();
+                Assert.Equal("127.0.0.55", reread.GetInfoByIndex(0).Ip);
+                Assert.Equal("c", reread.GetInfoByIndex(1).Alias);
+                Assert.Equal(2, reread.MsxeCount);
+            }
+            finally { WriteManualList(); }
+        }
+
+        [Fact]
+        public void TransducerDatabaseSavesWhatItLoads()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "vellavex-msxe-transducers.xml");
+            TransducerDatabase database = new TransducerDatabase();
+            Assert.Equal(0, database.AddTransducer(new Transducer(200, "Probe", 0, (ulong)TransducerType.LVDT, 5000, 300, 3.0, 80.0, 2.0)));
+            Assert.Equal(-1, database.AddTransducer(new Transducer(200, "Same id", 0, (ulong)TransducerType.HB, 5000, 300, 3.0, 80.0, 2.0)));
+            Assert.Equal(0, database.AddTransducer(new Transducer(201, "Half bridge", 0, (ulong)TransducerType.HB_MAHR, 10000, 350, 1.0, 40.0, 5.0)));
+            Assert.Equal(0, database.SaveToFile(path));
+            TransducerDatabase reloaded = new TransducerDatabase();
+            Assert.Equal(0, reloaded.LoadFromFile(path));
+            Assert.Equal(2, reloaded.GetTransducersCount());
+            Transducer halfBridge = reloaded.GetTransducerByIdentifier(201);
+            Assert.Equal("Half bridge", halfBridge.name);
+            Assert.Equal((ulong)TransducerType.HB_MAHR, halfBridge.type);
+            Assert.Equal(5.0, halfBridge.range);
+            Assert.Equal(-1, reloaded.RemoveTransducer(202));
+        }
     }
 }
