@@ -181,6 +181,22 @@ namespace VellaVex.Tests
         }
 
         [Fact]
+        public void ChangeIpShowsTheRangeOfTheInterfaceTheSystemWasFoundOn()
+        {
+            using (var msxe = StartMsxe("127.0.0.43;MSX-E3311;A-D 100431;1.2.0"))
+            {
+                try
+                {
+                    Form change = OpenFunction("MSX-E", "MSX-E3311", "WF_MSXE_ChangeIP.dll");
+                    change.Show();
+                    Assert.Equal("127.0.0.0 - 127.255.255.255", Get<Label>(change, "lProposedIP").Text);
+                    change.Close();
+                }
+                finally { msxe.Kill(); }
+            }
+        }
+
+        [Fact]
         public void ManualListRefusesASerialAnotherSystemHas()
         {
             WriteManualList("MSX-E3711-HB-4;100251;127.0.0.51;a", "MSX-E3311;100252;127.0.0.52;b");
