@@ -1,6 +1,7 @@
 // Stand-in for MSX-E Ethernet systems (data-acquisition devices these machines lack). It plays the
 // systems listed in its setting file (argument 1, default systems.conf beside this file's build), each
-// on its own loopback address:
+// on its own loopback address, with the faults on its transducer lines a fifth field may list
+// ("primary" short circuit, "open<channel>" and "short<channel>" on the secondary lines):
 // - UDP 30303: answers the discovery probe "MSXE?" of the AdScan stand-in with "type;firmware;serial";
 // - TCP 5555: SOAP 1.1 RPC/encoded, over HTTP (POST /) or as bare XML, dispatched on the body
 //   element's name and namespace http://tempuri.org/<service>.xsd.
@@ -24,6 +25,8 @@ namespace MsxeStandIn
         public int ConfigurationSent;
         /// <summary>The address SetConfigurationValue gave, taken on the next reboot.</summary>
         public string NextIp;
+        /// <summary>Faults on the transducer lines; a rearm clears "primary".</summary>
+        public HashSet<string> Faults = new HashSet<string>();
 
         /// <summary>The auto-configuration file: what the system is set to.</summary>
         public byte[] AutoConfiguration()
@@ -48,11 +51,14 @@ namespace MsxeStandIn
             foreach (string line in File.ReadAllLines(file))
             {
                 string[] fields = line.Split(';');
-                if (line.StartsWith("#") || fields.Length != 4)
+                if (line.StartsWith("#") || fields.Length < 4)
                     continue;
                 if (!IPAddress.Parse(fields[0]).ToString().StartsWith("127."))
                     throw new ArgumentException("only loopback addresses are served: " + fields[0]);
-                systems.Add(new MsxeSystem { Ip = fields[0], Type = fields[1], Serial = fields[2], Firmware = fields[3] });
+                MsxeSystem system = new MsxeSystem { Ip = fields[0], Type = fields[1], Serial = fields[2], Firmware = fields[3] };
+                if (fields.Length > 4)
+                    system.Faults.UnionWith(fields[4].Split(',').Where(f => f.Length > 0));
+                systems.Add(system);
             }
             foreach (string ip in systems.Select(s => s.Ip).Distinct())
                 Listen(ip);
@@ -185,6 +191,21 @@ namespace MsxeStandIn
         /// </summary>
         static int Run(string service, string method, XmlElement call, MsxeSystem system, StringBuilder results)
         {
+            // The transducer line tests answer 1 for a sound line and 0 for a fault.
+            if (service == "MSXE371x" || service == "MX370x")
+            {
+                string channel = call.SelectSingleNode("ulChannel")?.InnerText;
+                string fault = method == "TransducerTestPrimaryShortCircuit" ? "primary"
+                    : method == "TransducerTestSecondaryConnection" ? "open" + channel
+                    : method == "TransducerTestSecondaryShortCircuit" ? "short" + channel : null;
+                if (method == "TransducerRearmPrimary")
+                    system.Faults.Remove("primary");
+                if (fault != null || method == "TransducerRearmPrimary")
+                {
+                    results.Append("<ulValue xsi:type=\"xsd:unsignedLong\">" + (fault != null && system.Faults.Contains(fault) ? 0 : 1) + "</ulValue>");
+                    return 0;
+                }
+            }
             switch (service + "." + method)
             {
                 case "MXCommon.GetModuleType":

@@ -1,0 +1,65 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using static VellaVex.Tests.Program;
+
+namespace VellaVex.Tests
+{
+    /// <summary>
+    /// The MSX-E transducer diagnostic (034) on stand-in 3711 and 370x systems whose lines carry faults.
+    /// </summary>
+    public class MsxeTransducerTests
+    {
+        static Form OpenDiagnostic(string name)
+        {
+            Form form = OpenFunction("MSX-E", name, "WF_MSXE_TransducerDiagnostic.dll");
+            form.Show();
+            return form;
+        }
+
+        static void Start(Form form)
+        {
+            Get<Button>(form, "startButton").PerformClick();
+            Assert.True(WaitFor(() => Get<Button>(form, "startButton").Enabled && Get<Label>(form, "primary_short_circuit_value").Text != ""));
+        }
+
+        [Fact]
+        public void DiagnosticTablesTheSecondaryLineFaults()
+        {
+            using (var msxe = StartMsxe("127.0.0.61;MSX-E3711-HB-4;A-D 100611;1.4.0;open1,short2"))
+            {
+                try
+                {
+                    Form form = OpenDiagnostic("MSX-E3711-HB-4");
+                    Start(form);
+                    Assert.Equal("No short circuit", Get<Label>(form, "primary_short_circuit_value").Text);
+                    var rows = Get<ListView>(form, "secondary_status").Items.Cast<ListViewItem>()
+                        .Select(i => string.Join("/", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))).ToArray();
+                    Assert.Equal(new[] { "1/OK/OK", "2//X", "3/X/", "4/OK/OK" }, rows);
+                    form.Close();
+                }
+                finally { msxe.Kill(); }
+            }
+        }
+
+        [Fact]
+        public void DiagnosticFindsAPrimaryShortCircuitThatRearmClears()
+        {
+            using (var msxe = StartMsxe("127.0.0.62;MSX-E3701-HB-8;A-D 100621;1.4.0;primary"))
+            {
+                try
+                {
+                    Form form = OpenDiagnostic("MSX-E3701-HB-8");
+                    Start(form);
+                    Assert.Equal("Short circuit detected", Get<Label>(form, "primary_short_circuit_value").Text);
+                    var rearm = WithDialogs(() => Get<Button>(form, "rearmButton").PerformClick());
+                    Assert.Contains(rearm, d => d.Contains("The primary line is rearmed."));
+                    Start(form);
+                    Assert.True(WaitFor(() => Get<Label>(form, "primary_short_circuit_value").Text == "No short circuit"));
+                    form.Close();
+                }
+                finally { msxe.Kill(); }
+            }
+        }
+    }
+}
