@@ -61,5 +61,33 @@ namespace VellaVex.Tests
                 finally { msxe.Kill(); }
             }
         }
+
+        [Theory]
+        [InlineData("MSX-E3711-HB-4", "127.0.0.63")]
+        [InlineData("MSX-E3701-HB-8", "127.0.0.64")]
+        public void SystemDatabaseKeepsWhatIsSavedToIt(string type, string ip)
+        {
+            using (var msxe = StartMsxe(ip + ";" + type + ";A-D 100631;1.4.0"))
+            {
+                try
+                {
+                    TransducerMSXE system = TransducerMSXE.CreateTransducer(type, ip);
+                    Assert.Equal(0, system.LoadDatabase());
+                    Assert.Equal("HB 2mm", system.transducerDatabase.GetTransducerByIdentifier(1).name.TrimEnd('\0'));
+                    Assert.Equal(0, system.AddTransducer(new Transducer(200, "Customer HB", 0, (ulong)TransducerType.HB, 13000, 300, 1.0, 73.0, 1.5)));
+                    Assert.Equal(0, system.RemoveTransducer(1));
+                    Assert.Equal(0, system.SaveDatabase());
+
+                    TransducerMSXE reopened = TransducerMSXE.CreateTransducer(type, ip);
+                    Assert.Equal(0, reopened.LoadDatabase());
+                    Assert.Equal(1, reopened.transducerDatabase.GetTransducersCount());
+                    Transducer saved = reopened.transducerDatabase.GetTransducerByIdentifier(200);
+                    Assert.Equal("Customer HB", saved.name.TrimEnd('\0'));
+                    Assert.Equal(13000UL, saved.frequency);
+                    Assert.Equal(1.5, saved.range);
+                }
+                finally { msxe.Kill(); }
+            }
+        }
     }
 }

@@ -27,6 +27,11 @@ namespace MsxeStandIn
         public string NextIp;
         /// <summary>Faults on the transducer lines; a rearm clears "primary".</summary>
         public HashSet<string> Faults = new HashSet<string>();
+        /// <summary>The transducer database of a 3711 or 370x system: at most 14 transducers.</summary>
+        public List<TransducerEntry> Transducers = new List<TransducerEntry>
+        {
+            new TransducerEntry { Id = 1, Name = "HB 2mm", Type = 0, Frequency = 5000, Impedance = 350, Veff = 1, Sensitivity = 73, Range = 2 }
+        };
 
         /// <summary>The auto-configuration file: what the system is set to.</summary>
         public byte[] AutoConfiguration()
@@ -34,6 +39,14 @@ namespace MsxeStandIn
             return Encoding.ASCII.GetBytes("[system]\ntype=" + Type + "\nserial=" + Serial + "\nfirmware=" + Firmware + "\n[network]\nip=" + Ip
                 + "\nnetmask=255.0.0.0\n[dataserver]\nport=8989\nack_mode=n\n");
         }
+    }
+
+    /// <summary>One transducer of a system's database.</summary>
+    class TransducerEntry
+    {
+        public ulong Id, Calibrate, Type, Frequency, Impedance;
+        public string Name;
+        public double Veff, Sensitivity, Range;
     }
 
     static class Program
@@ -176,7 +189,9 @@ namespace MsxeStandIn
             int returnValue = Run(service, call.LocalName, call, system, results);
             // Most methods answer a DefaultResponse structure; those below answer its two values bare.
             string status = "<iReturnValue>" + returnValue + "</iReturnValue><syserrno>0</syserrno>";
-            if (!new[] { "MXCommon.Reboot" }.Contains(service + "." + call.LocalName))
+            if (!new[] { "MXCommon.Reboot", "MSXE371x.DataBaseAddTransducer", "MSXE371x.DataBaseDelTransducer", "MX370x.DataBaseGetNumberOfTransducers",
+                "MX370x.DataBaseGetTransducerType", "MX370x.DataBaseGetTransducerInformation", "MX370x.DataBaseAddTransducer", "MX370x.DataBaseDelTransducer" }
+                .Contains(service + "." + call.LocalName))
                 status = "<sResponse>" + status + "</sResponse>";
             return "<?xml version=\"1.0\" encoding=\"UTF-8\"?><SOAP-ENV:Envelope xmlns:SOAP-ENV=\"" + Envelope
                 + "\" xmlns:SOAP-ENC=\"http://schemas.xmlsoap.org/soap/encoding/\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\""
@@ -205,6 +220,8 @@ namespace MsxeStandIn
                     results.Append("<ulValue xsi:type=\"xsd:unsignedLong\">" + (fault != null && system.Faults.Contains(fault) ? 0 : 1) + "</ulValue>");
                     return 0;
                 }
+                if (method.StartsWith("DataBase"))
+                    return RunDatabase(service, method, call, system, results);
             }
             switch (service + "." + method)
             {
@@ -241,6 +258,66 @@ namespace MsxeStandIn
                     }
                     return 0;
                 case "MXCommon.SetTime":
+                    return 0;
+                default:
+                    Console.WriteLine("unknown method " + service + "." + method);
+                    return -1;
+            }
+        }
+
+        /// <summary>The transducer database methods of the 3711 (MSXE371x) and 370x (MX370x) services.</summary>
+        static int RunDatabase(string service, string method, XmlElement call, MsxeSystem system, StringBuilder results)
+        {
+            Func<string, string> parameter = name => call.SelectSingleNode(name)?.InnerText;
+            Action<string, string, object> result = (name, type, value) => results.Append("<" + name + " xsi:type=\"xsd:" + type + "\">"
+                + Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture) + "</" + name + ">");
+            ulong index = parameter("ulTransducerIndex") == null ? 0 : ulong.Parse(parameter("ulTransducerIndex"));
+            TransducerEntry entry = system.Transducers.FirstOrDefault(t => t.Id == index);
+            switch (method)
+            {
+                case "DataBaseGetNumberOfTransducers":
+                    result("ulValue", "unsignedLong", system.Transducers.Count);
+                    return 0;
+                case "DataBaseGetTransducerType":
+                    // The identifier of the transducer at this position.
+                    if (index >= (ulong)system.Transducers.Count)
+                        return -1;
+                    result("ulValue", "unsignedLong", system.Transducers[(int)index].Id);
+                    return 0;
+                case "DataBaseGetTransducerInformation":
+                case "DataBaseGetTransducerInformationEx":
+                    if (entry == null)
+                        return -1;
+                    result("cName", "base64Binary", Convert.ToBase64String(Encoding.ASCII.GetBytes(entry.Name + "\0")));
+                    result("ulCalibrate", "unsignedLong", entry.Calibrate);
+                    if (service == "MSXE371x")
+                        result("ulCalibratedChannels", "unsignedLong", 0);
+                    result("ulType", "unsignedLong", entry.Type);
+                    result("ulFrequency", "unsignedLong", entry.Frequency);
+                    result("ulImpedance", "unsignedLong", entry.Impedance);
+                    result("dVeff", "double", entry.Veff);
+                    result("dSensitivity", "double", entry.Sensitivity);
+                    result("dRange", "double", entry.Range);
+                    if (method.EndsWith("Ex"))
+                    {
+                        result("ulLastCalibrationEndTime", "unsignedLong", 0);
+                        result("ulLastCalibrationDuration", "unsignedLong", 0);
+                    }
+                    return 0;
+                case "DataBaseAddTransducer":
+                    if (entry != null || system.Transducers.Count >= 14)
+                        return -1;
+                    Func<string, double> number = name => double.Parse(parameter(name), System.Globalization.CultureInfo.InvariantCulture);
+                    system.Transducers.Add(new TransducerEntry
+                    {
+                        Id = index, Name = parameter("cName"), Type = ulong.Parse(parameter("ulType")), Frequency = ulong.Parse(parameter("ulFrequency")),
+                        Impedance = ulong.Parse(parameter("ulImpedance")), Veff = number("dVeff"), Sensitivity = number("dSensitivity"), Range = number("dRange")
+                    });
+                    return 0;
+                case "DataBaseDelTransducer":
+                    return entry != null && system.Transducers.Remove(entry) ? 0 : -1;
+                case "DataBaseSaveTransducers":
+                    result("sArray", "base64Binary", Convert.ToBase64String(Encoding.ASCII.GetBytes("1.0\0")));
                     return 0;
                 default:
                     Console.WriteLine("unknown method " + service + "." + method);
