@@ -58,7 +58,7 @@ static int interface_of(uint32_t ip)
     return -1;
 }
 
-/* Sends the probe to every target, then collects the answers until none comes for 300 ms. */
+/* Sends the probe to every target, then collects the answers until none comes for 1 s. */
 int adscanScan(void)
 {
     const char *setting = getenv("ADSCAN_TARGETS");
@@ -76,7 +76,7 @@ int adscanScan(void)
         sendto(sock, "MSXE?", 5, 0, (struct sockaddr *)&to, sizeof to);
     }
     struct pollfd wait = {.fd = sock, .events = POLLIN};
-    while (system_count < MAX_ITEMS && poll(&wait, 1, 300) > 0) {
+    while (system_count < MAX_ITEMS && poll(&wait, 1, 1000) > 0) {
         char answer[800];
         struct sockaddr_in from;
         socklen_t length = sizeof from;

@@ -89,5 +89,59 @@ namespace VellaVex.Tests
                 finally { msxe.Kill(); }
             }
         }
+
+        static void Drop(Form form, string list, Transducer transducer)
+        {
+            DragEventArgs drag = new DragEventArgs(new DataObject(typeof(Transducer).ToString(), transducer), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.None);
+            Call(form, list + "_DragEnter", form, drag);
+            Assert.Equal(DragDropEffects.Copy, drag.Effect);
+            Call(form, list + "_DragDrop", form, drag);
+        }
+
+        static string[] Ids(Form form, string list)
+        {
+            return Get<ListView>(form, list).Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
+        }
+
+        [Fact]
+        public void TransducerDatabaseCopiesMakerTransducersToTheSystem()
+        {
+            using (var msxe = StartMsxe("127.0.0.65;MSX-E3711-HB-4;A-D 100651;1.4.0"))
+            {
+                Form form = null;
+                try
+                {
+                    form = OpenFunction("MSX-E", "MSX-E3711-HB-4", "WF_MSXE_TransducerDatabase.dll");
+                    form.Show();
+                    Assert.Equal(new[] { "1", "2", "3" }, Ids(form, "callalor_transducer"));
+                    Assert.Equal(new[] { "1" }, Ids(form, "remote_transducer"));
+                    object model = Get<object>(form, "model");
+                    TransducerDatabase maker = Get<TransducerDatabase>(model, "callalorTransducers");
+                    Transducer hb5 = maker.GetTransducer(1);
+                    Assert.True((bool)Call(model, "isValidTransducerForType", hb5.type));
+                    Assert.False((bool)Call(model, "isValidTransducerForType", maker.GetTransducer(2).type));
+
+                    Drop(form, "remote_transducer", hb5);
+                    Assert.Equal(new[] { "1", "2" }, Ids(form, "remote_transducer"));
+                    var saved = WithDialogs(() => Get<Button>(form, "remoteSaveButton").PerformClick());
+                    Assert.Contains(saved, d => d.Contains("The database is saved."));
+
+                    WithDialogs(form.Close, d => Click(d, "Cancel"));
+
+                    form = OpenFunction("MSX-E", "MSX-E3711-HB-4", "WF_MSXE_TransducerDatabase.dll");
+                    form.Show();
+                    Assert.Equal(new[] { "1", "2" }, Ids(form, "remote_transducer"));
+                    for (int id = 100; Ids(form, "remote_transducer").Length < 14; id++)
+                        Drop(form, "remote_transducer", new Transducer((ulong)id, "HB " + id, 0, (ulong)TransducerType.HB, 5000, 350, 1.0, id, 2.0));
+                    var full = WithDialogs(() => Drop(form, "remote_transducer", new Transducer(150, "One more", 0, (ulong)TransducerType.HB, 5000, 350, 1.0, 99.0, 2.0)));
+                    Assert.Contains(full, d => d.Contains("The system database is full (14 transducers)."));
+                }
+                finally
+                {
+                    WithDialogs(() => form?.Close(), d => Click(d, "Cancel"));
+                    msxe.Kill();
+                }
+            }
+        }
     }
 }

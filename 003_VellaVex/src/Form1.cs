@@ -540,9 +540,9 @@ namespace VellaVex
                 return;
             }
 
-            // Only for systems of type Module, the identifiers 0x05, 0x06 and 0x14 raise a
+            // Only for half-bridge systems, the identifiers 0x05, 0x06 and 0x14 raise a
             // warning. Anything other than OK abandons the drop, and the transducer is not added.
-            if(this.model.SystemType == MSXEDevice.ModuleType.Module)
+            if(this.model.SystemType == system_type.HB)
             {
                 if(t.identifier == 0x05 || t.identifier == 0x06 || t.identifier == 0x14)
                 {

@@ -10,7 +10,7 @@ namespace VellaVex
         /// </summary>
         public const int MAX_REMOTE_TRANSDUCER_NB = 14;
 
-        public TransducerDatabase addidataTransducers;
+        public TransducerDatabase callalorTransducers;
         public TransducerDatabase customTransducers;
         public bool customDatabaseChanged;
         public TransducerDatabase remoteTransducers;
@@ -25,7 +25,7 @@ namespace VellaVex
         /// The status flags start true and are only cleared by the constructor on a load or model
         /// failure. The constructor reports failures through them and does not throw.
         /// </summary>
-        public bool addidataDatabaseStatus = true;
+        public bool callalorDatabaseStatus = true;
         public bool customDatabaseStatus = true;
         public bool remoteDatabaseStatus = true;
 
@@ -52,13 +52,13 @@ namespace VellaVex
             catch (Exception ex) { Console.WriteLine("Model. Error while getting current directory : " + ex.Message);}
 
             // create the transducers database for addidata
-            addidataTransducers = new TransducerDatabase();
+            callalorTransducers = new TransducerDatabase();
             // The built-in list is read from the program's base directory, not the shared data
             // folder.
             string databasePath = System.IO.Path.Combine(currentDirectory, "Database", "VELVANO_DATA_Transducers.conf");
-            if (addidataTransducers.LoadFromFile(databasePath) != 0)
+            if (callalorTransducers.LoadFromFile(databasePath) != 0)
             {
-                addidataDatabaseStatus = false;
+                callalorDatabaseStatus = false;
                 Console.WriteLine("Error while constructing velvano-data transducers database", 99);
             }
 
