@@ -21,7 +21,7 @@ namespace VellaVex.Tests
             {
                 TreeView tree = Get<TreeView>(host, "devicesExplorationMenu");
                 Assert.Equal(Environment.MachineName, tree.Nodes[0].Text);
-                Assert.Contains(tree.Nodes[0].Nodes.Cast(), n => n.Text == "Tools");
+                Assert.Contains(tree.Nodes[0].Nodes.Cast<TreeNode>(), n => n.Text == "Tools");
             }
             finally { host.Close(); }
         }
@@ -64,7 +64,7 @@ namespace VellaVex.Tests
             {
                 Get<ToolStripMenuItem>(host, "frenchToolStripMenuItem").PerformClick();
                 Assert.Equal("Journal", Get<Label>(host, "lab_logs").Text);
-                var categories = Get<TreeView>(host, "devicesExplorationMenu").Nodes[0].Nodes.Cast().Select(n => n.Text).OrderBy(t => t);
+                var categories = Get<TreeView>(host, "devicesExplorationMenu").Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text).OrderBy(t => t);
                 Assert.Equal(new[] { "Cartes PCI", "MSX-E", "MSX-E manuel", "Outils" }, categories);
                 Assert.Equal("fr", File.ReadAllText(Folder + "Lang/Current_Lang.conf").Trim());
                 Assert.Equal("fr", new Model().GetCurrentLang());
@@ -109,14 +109,6 @@ namespace VellaVex.Tests
                 Assert.Contains(contact, d => d.StartsWith("Contact|VELVANO-DATA GmbH"));
             }
             finally { host.Close(); }
-        }
-    }
-
-    static class TreeExtensions
-    {
-        public static System.Collections.Generic.IEnumerable<TreeNode> Cast(this TreeNodeCollection nodes)
-        {
-            foreach (TreeNode n in nodes) yield return n;
         }
     }
 }

@@ -52,8 +52,8 @@ namespace VellaVex.Tests
                 try
                 {
                     host = StartHost();
-                    TreeNode category = Get<TreeView>(host, "devicesExplorationMenu").Nodes[0].Nodes.Cast().First(n => n.Text == "MSX-E");
-                    var red = category.Nodes.Cast().Where(n => n.ForeColor == System.Drawing.Color.Red).Select(n => n.Text);
+                    TreeNode category = Get<TreeView>(host, "devicesExplorationMenu").Nodes[0].Nodes.Cast<TreeNode>().First(n => n.Text == "MSX-E");
+                    var red = category.Nodes.Cast<TreeNode>().Where(n => n.ForeColor == System.Drawing.Color.Red).Select(n => n.Text);
                     Assert.Equal(new[] { "MSX-E3701-HB-8: A-D 100301", "MSX-E3711-HB-4: A-D 100201" }, red);
                     Assert.Contains("IP address conflict", Get<libCommonFunctions.ExRichTextBox>(host, "logTextBox").Text);
                 }

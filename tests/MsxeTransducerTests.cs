@@ -90,14 +90,6 @@ namespace VellaVex.Tests
             }
         }
 
-        static void Drop(Form form, string list, Transducer transducer)
-        {
-            DragEventArgs drag = new DragEventArgs(new DataObject(typeof(Transducer).ToString(), transducer), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.None);
-            Call(form, list + "_DragEnter", form, drag);
-            Assert.Equal(DragDropEffects.Copy, drag.Effect);
-            Call(form, list + "_DragDrop", form, drag);
-        }
-
         static string[] Ids(Form form, string list)
         {
             return Get<ListView>(form, list).Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();

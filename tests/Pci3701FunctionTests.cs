@@ -24,14 +24,6 @@ namespace VellaVex.Tests
             return list.Items.Cast<ListViewItem>().Select(i => i.Text).ToList();
         }
 
-        static void Drop(Form form, object record)
-        {
-            DragEventArgs drag = new DragEventArgs(new DataObject(typeof(FileDatabaseRecord).FullName, record), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.None);
-            Call(form, "boardDatabaseListView_DragEnter", form, drag);
-            Assert.Equal(DragDropEffects.Copy, drag.Effect);
-            Call(form, "boardDatabaseListView_DragDrop", form, drag);
-        }
-
         [Fact]
         public void TransducerDatabaseAddsAndRemovesBoardTransducers()
         {
@@ -45,7 +37,7 @@ namespace VellaVex.Tests
                 Assert.Equal(new[] { "200" }, Ids(Get<ListView>(form, "customDatabaseListView")));
                 Assert.DoesNotContain("3", Ids(board));
 
-                Drop(form, Get<FileDatabase>(form, "adDatabase").Records[2]);
+                Drop(form, "boardDatabaseListView", Get<FileDatabase>(form, "adDatabase").Records[2]);
                 Assert.Contains("3", Ids(board));
 
                 List<string> boardIds = Ids(board);
@@ -64,7 +56,7 @@ namespace VellaVex.Tests
                 Assert.Contains(refused, d => d.Contains("You cannot have an empty database."));
                 Assert.Single(board.Items);
                 foreach (FileDatabaseRecord record in Get<FileDatabase>(form, "adDatabase").Records.Take(2))
-                    if (!Ids(board).Contains(record.Index.ToString())) Drop(form, record);
+                    if (!Ids(board).Contains(record.Index.ToString())) Drop(form, "boardDatabaseListView", record);
             }
             finally { WithDialogs(form.Close); }
         }

@@ -44,8 +44,8 @@ namespace VellaVex.Tests
             try
             {
                 TreeView tree = Get<TreeView>(host, "devicesExplorationMenu");
-                TreeNode pci = tree.Nodes[0].Nodes.Cast().First(n => n.Text == "PCI boards");
-                tree.SelectedNode = pci.Nodes.Cast().First(n => n.Text == "PCI-3701-8: A-D 400101");
+                TreeNode pci = tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => n.Text == "PCI boards");
+                tree.SelectedNode = pci.Nodes.Cast<TreeNode>().First(n => n.Text == "PCI-3701-8: A-D 400101");
                 var texts = Get<FlowLayoutPanel>(host, "devicesInformationPanel").Controls.Cast<Control>().Select(c => c.Text).ToList();
                 Assert.Equal("A-D 400101", texts[texts.IndexOf("Serial number") + 1]);
                 Assert.Equal("PCI-3701", texts[texts.IndexOf("Board type") + 1]);

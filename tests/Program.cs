@@ -51,7 +51,7 @@ namespace VellaVex.Tests
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
             {
-                foreach (Form f in new List<Form>(EnumerateForms()))
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (known.Contains(f) || !f.Visible) continue;
                     known.Add(f);
@@ -65,11 +65,6 @@ namespace VellaVex.Tests
             try { action(); }
             finally { timer.Stop(); timer.Dispose(); }
             return seen;
-        }
-
-        static IEnumerable<Form> EnumerateForms()
-        {
-            foreach (Form f in Application.OpenForms) yield return f;
         }
 
         /// <summary>
@@ -101,6 +96,18 @@ namespace VellaVex.Tests
             dialog.Controls.OfType<ComboBox>().OrderBy(c => Math.Abs(c.Top - label.Top)).First().Text = path;
             dialog.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
             return true;
+        }
+
+        /// <summary>
+        /// Drops the data on a list of the form as a drag would: through the list's DragEnter, which must
+        /// accept it, and its DragDrop handler.
+        /// </summary>
+        public static void Drop(Form form, string list, object data)
+        {
+            DragEventArgs drag = new DragEventArgs(new DataObject(data.GetType().FullName, data), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.None);
+            Call(form, list + "_DragEnter", form, drag);
+            Assert.Equal(DragDropEffects.Copy, drag.Effect);
+            Call(form, list + "_DragDrop", form, drag);
         }
 
         /// <summary>Clicks the button of a message box that carries this text.</summary>

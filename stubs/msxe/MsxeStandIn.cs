@@ -58,6 +58,15 @@ namespace MsxeStandIn
         static readonly List<MsxeSystem> systems = new List<MsxeSystem>();
         static readonly HashSet<string> served = new HashSet<string>();
 
+        /// <summary>
+        /// Most methods answer a DefaultResponse structure (sResponse); these answer its two values bare.
+        /// </summary>
+        static readonly HashSet<string> BareStatus = new HashSet<string>
+        {
+            "MXCommon.Reboot", "MSXE371x.DataBaseAddTransducer", "MSXE371x.DataBaseDelTransducer", "MX370x.DataBaseGetNumberOfTransducers",
+            "MX370x.DataBaseGetTransducerType", "MX370x.DataBaseGetTransducerInformation", "MX370x.DataBaseAddTransducer", "MX370x.DataBaseDelTransducer"
+        };
+
         static int Main(string[] args)
         {
             string file = args.Length > 0 ? args[0] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "systems.conf");
@@ -187,11 +196,8 @@ namespace MsxeStandIn
                 throw new InvalidOperationException("no system at " + ip + " any more");
             StringBuilder results = new StringBuilder();
             int returnValue = Run(service, call.LocalName, call, system, results);
-            // Most methods answer a DefaultResponse structure; those below answer its two values bare.
             string status = "<iReturnValue>" + returnValue + "</iReturnValue><syserrno>0</syserrno>";
-            if (!new[] { "MXCommon.Reboot", "MSXE371x.DataBaseAddTransducer", "MSXE371x.DataBaseDelTransducer", "MX370x.DataBaseGetNumberOfTransducers",
-                "MX370x.DataBaseGetTransducerType", "MX370x.DataBaseGetTransducerInformation", "MX370x.DataBaseAddTransducer", "MX370x.DataBaseDelTransducer" }
-                .Contains(service + "." + call.LocalName))
+            if (!BareStatus.Contains(service + "." + call.LocalName))
                 status = "<sResponse>" + status + "</sResponse>";
             return "<?xml version=\"1.0\" encoding=\"UTF-8\"?><SOAP-ENV:Envelope xmlns:SOAP-ENV=\"" + Envelope
                 + "\" xmlns:SOAP-ENC=\"http://schemas.xmlsoap.org/soap/encoding/\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\""
