@@ -135,5 +135,32 @@ namespace VellaVex.Tests
                 }
             }
         }
+        [Fact]
+        public void TransducerDatabaseKeepsTheCustomerTransducers()
+        {
+            // Where an installer puts the empty customer database the program ships.
+            string customers = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData),
+                "VELVANO-DATA", "VellaVex", "Database", "CUSTOMERS_Transducers.conf");
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(customers));
+            System.IO.File.Copy(Folder + "Database/CUSTOMERS_Transducers.conf", customers, true);
+            using (var msxe = StartMsxe("127.0.0.71;MSX-E3711-HB-4;A-D 100711;1.4.0"))
+            {
+                try
+                {
+                    Form form = OpenFunction("MSX-E", "MSX-E3711-HB-4", "WF_MSXE_TransducerDatabase.dll");
+                    form.Show();
+                    Assert.Empty(Ids(form, "custom_transducer"));
+                    Drop(form, "custom_transducer", Get<TransducerDatabase>(Get<object>(form, "model"), "callalorTransducers").GetTransducer(1));
+                    var asked = WithDialogs(form.Close, d => Click(d, "OK"));
+                    Assert.Contains(asked, d => d.Contains("The database has changed. Save it?"));
+
+                    form = OpenFunction("MSX-E", "MSX-E3711-HB-4", "WF_MSXE_TransducerDatabase.dll");
+                    form.Show();
+                    Assert.Equal(new[] { "200" }, Ids(form, "custom_transducer"));
+                    form.Close();
+                }
+                finally { msxe.Kill(); }
+            }
+        }
     }
 }

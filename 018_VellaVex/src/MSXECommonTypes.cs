@@ -12,6 +12,16 @@ namespace MSXECommon
     }
 }
 
+namespace MSXE
+{
+    /// <summary>
+    /// The library's older namespace, which its users still name in a using directive.
+    /// </summary>
+    static class MSXE
+    {
+    }
+}
+
 namespace VellaVex
 {
     /// <summary>Which configuration file of a system is read or written.</summary>
@@ -48,7 +58,19 @@ namespace VellaVex
         WAIT_SOFTWARE_NULL_CALIBRATION = 11,
         SOFTWARE_NULL_CALIBRATION = 12,
         WAIT_SOFTWARE_USER_CALIBRATION = 13,
-        SOFTWARE_USER_CALIBRATION = 14
+        SOFTWARE_USER_CALIBRATION = 14,
+        // The same steps as the MSX-E3711 calibration names them.
+        CALIBRATION_STATE_IDLE = NO_CALIBRATION,
+        CALIBRATION_STATE_PRIMARY = PRIMARY_CALIBRATION,
+        CALIBRATION_STATE_WAIT_NULL = WAIT_NULL_POSITION,
+        CALIBRATION_STATE_CALIBRATION_NULL = NULL_POSITION_CALIBRATION,
+        CALIBRATION_STATE_WAIT_USER = WAIT_USER_POSITION,
+        CALIBRATION_STATE_CALIBRATION_USER = USER_POSITION_CALIBRATION,
+        CALIBRATION_STATE_WAIT_ONE_TRANSDUCER = WAIT_ONE_TRANSDUCER,
+        CALIBRATION_STATE_PRIMARY_OPEN_LINE_DIAGNOSTIC = PRIMARY_DIAGNOSTIC,
+        CALIBRATION_STATE_END = CALIBRATION_FINISHED,
+        CALIBRATION_STATE_WAIT_USER_INVERTED = WAIT_USER_POSITION_INVERTED,
+        CALIBRATION_STATE_CALIBRATION_USER_INVERTED = USER_POSITION_INVERTED_CALIBRATION
     }
 
     /// <summary>One manually added MSX-E system of ScanPlugin/manualmsxe.xml.</summary>

@@ -1,7 +1,8 @@
 // Stand-in for MSX-E Ethernet systems (data-acquisition devices these machines lack). It plays the
 // systems listed in its setting file (argument 1, default systems.conf beside this file's build), each
 // on its own loopback address, with the faults on its transducer lines a fifth field may list
-// ("primary" short circuit, "open<channel>" and "short<channel>" on the secondary lines):
+// ("primary" short circuit, "open<channel>" and "short<channel>" on the secondary lines) and, in the
+// same field, configuration values as KEY=VALUE (read with GetConfigurationValue):
 // - UDP 30303: answers the discovery probe "MSXE?" of the AdScan stand-in with "type;firmware;serial";
 // - TCP 5555: SOAP 1.1 RPC/encoded, over HTTP (POST /) or as bare XML, dispatched on the body
 //   element's name and namespace http://tempuri.org/<service>.xsd.
@@ -27,6 +28,20 @@ namespace MsxeStandIn
         public string NextIp;
         /// <summary>Faults on the transducer lines; a rearm clears "primary".</summary>
         public HashSet<string> Faults = new HashSet<string>();
+        /// <summary>Configuration values by key: a number is sent as 16-bit little endian, text with a closing 0.</summary>
+        public Dictionary<string, string> Settings = new Dictionary<string, string>();
+        /// <summary>
+        /// The calibration: its raw states in order, the one reached and since when, the transducer,
+        /// channel and position; the software calibrations the mix list arms for the next run.
+        /// </summary>
+        public List<int> CalibrationSteps = new List<int> { 0 };
+        public int CalibrationStep;
+        public DateTime CalibrationSince;
+        public TransducerEntry Calibrated;
+        public ulong CalibrationChannel;
+        public double CalibrationPosition;
+        public ulong[] MixTransducers = new ulong[16], MixChannels = new ulong[16];
+        public bool MixArmed;
         /// <summary>The transducer database of a 3711 or 370x system: at most 14 transducers.</summary>
         public List<TransducerEntry> Transducers = new List<TransducerEntry>
         {
@@ -64,8 +79,13 @@ namespace MsxeStandIn
         static readonly HashSet<string> BareStatus = new HashSet<string>
         {
             "MXCommon.Reboot", "MSXE371x.DataBaseAddTransducer", "MSXE371x.DataBaseDelTransducer", "MX370x.DataBaseGetNumberOfTransducers",
-            "MX370x.DataBaseGetTransducerType", "MX370x.DataBaseGetTransducerInformation", "MX370x.DataBaseAddTransducer", "MX370x.DataBaseDelTransducer"
+            "MX370x.DataBaseGetTransducerType", "MX370x.DataBaseGetTransducerInformation", "MX370x.DataBaseAddTransducer", "MX370x.DataBaseDelTransducer",
+            "MSXE371x.CalibrationStart", "MSXE371x.CalibrationNextStep", "MSXE371x.CalibrationBreak", "MX370x.CalibrationStart", "MX370x.CalibrationGetCurrentStatus",
+            "MX370x.CalibrationNextStep", "MX370x.CalibrationBreak", "MX370x.SetMixTransducerList", "MX370x.SetMixTransducerListEX", "MX370x.GetMixList"
         };
+
+        /// <summary>The raw calibration states at which a system waits for CalibrationNextStep.</summary>
+        static readonly int[] WaitStates = { 2, 4 };
 
         static int Main(string[] args)
         {
@@ -78,8 +98,13 @@ namespace MsxeStandIn
                 if (!IPAddress.Parse(fields[0]).ToString().StartsWith("127."))
                     throw new ArgumentException("only loopback addresses are served: " + fields[0]);
                 MsxeSystem system = new MsxeSystem { Ip = fields[0], Type = fields[1], Serial = fields[2], Firmware = fields[3] };
-                if (fields.Length > 4)
-                    system.Faults.UnionWith(fields[4].Split(',').Where(f => f.Length > 0));
+                foreach (string item in fields.Length > 4 ? fields[4].Split(',').Where(f => f.Length > 0) : new string[0])
+                {
+                    if (item.Contains("="))
+                        system.Settings[item.Split('=')[0]] = item.Substring(item.IndexOf('=') + 1);
+                    else
+                        system.Faults.Add(item);
+                }
                 systems.Add(system);
             }
             foreach (string ip in systems.Select(s => s.Ip).Distinct())
@@ -194,6 +219,8 @@ namespace MsxeStandIn
             MsxeSystem system = systems.FirstOrDefault(s => s.Ip == ip);
             if (system == null)
                 throw new InvalidOperationException("no system at " + ip + " any more");
+            if (service == "MXCommonPrivate" && call.LocalName == "GetConfigurationValue")
+                return ConfigurationValue(system, Bytes(call, "key"));
             StringBuilder results = new StringBuilder();
             int returnValue = Run(service, call.LocalName, call, system, results);
             string status = "<iReturnValue>" + returnValue + "</iReturnValue><syserrno>0</syserrno>";
@@ -226,8 +253,11 @@ namespace MsxeStandIn
                     results.Append("<ulValue xsi:type=\"xsd:unsignedLong\">" + (fault != null && system.Faults.Contains(fault) ? 0 : 1) + "</ulValue>");
                     return 0;
                 }
+                // The database is not at hand while a calibration runs.
                 if (method.StartsWith("DataBase"))
-                    return RunDatabase(service, method, call, system, results);
+                    return Calibrating(system) ? -1 : RunDatabase(service, method, call, system, results);
+                if (method.StartsWith("Calibration") || method.Contains("Mix"))
+                    return RunCalibration(service, method, call, system, results);
             }
             switch (service + "." + method)
             {
@@ -329,6 +359,121 @@ namespace MsxeStandIn
                     Console.WriteLine("unknown method " + service + "." + method);
                     return -1;
             }
+        }
+
+        static bool Calibrating(MsxeSystem system)
+        {
+            return system.CalibrationStep > 0 && system.CalibrationStep < system.CalibrationSteps.Count - 1;
+        }
+
+        /// <summary>
+        /// The calibration machine of the 3711 (MSXE371x) and 370x (MX370x) services: primary, null and
+        /// user position steps, the system waiting for the next step at 2 and 4 (and the 3711's inverted
+        /// 9) and going on by itself after a second at the others; the mix list of a 370x adds a
+        /// software null and user step per listed transducer (raw 9 to 12). The 3711 ends at 8, the
+        /// 370x at 6, which marks the transducers calibrated.
+        /// </summary>
+        static int RunCalibration(string service, string method, XmlElement call, MsxeSystem system, StringBuilder results)
+        {
+            bool msxe3711 = service == "MSXE371x";
+            Func<string, string> parameter = name => call.SelectSingleNode(name)?.InnerText;
+            Action<string, string, object> result = (name, type, value) => results.Append("<" + name + " xsi:type=\"xsd:" + type + "\">"
+                + Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture) + "</" + name + ">");
+            int state = system.CalibrationSteps[system.CalibrationStep];
+            bool waiting = WaitStates.Contains(state) || (msxe3711 ? state == 9 : state == 9 || state == 11);
+            switch (method)
+            {
+                case "CalibrationStart":
+                    system.Calibrated = system.Transducers.FirstOrDefault(t => t.Id == ulong.Parse(parameter("ulTransducerIndex")));
+                    if (system.Calibrated == null || Calibrating(system))
+                        return -1;
+                    system.CalibrationChannel = ulong.Parse(parameter("ulChannel"));
+                    system.CalibrationPosition = double.Parse(parameter("dPosition"), System.Globalization.CultureInfo.InvariantCulture);
+                    bool inverted = parameter("ulInvertValue") == "1";
+                    system.CalibrationSteps = new List<int> { 0, 1, 2, 3, inverted ? 9 : 4, inverted ? 10 : 5 };
+                    if (!msxe3711 && system.MixArmed)
+                        system.CalibrationSteps.AddRange(system.MixTransducers.Where(t => t != 0).SelectMany(t => new[] { 9, 10, 11, 12 }));
+                    system.CalibrationSteps.Add(msxe3711 ? 8 : 6);
+                    system.MixArmed = false;
+                    system.CalibrationStep = 1;
+                    system.CalibrationSince = DateTime.Now;
+                    return 0;
+                case "CalibrationGetCurrentStatus":
+                    if (!waiting && Calibrating(system) && DateTime.Now - system.CalibrationSince > TimeSpan.FromSeconds(1))
+                    {
+                        system.CalibrationStep++;
+                        system.CalibrationSince = DateTime.Now;
+                        if (!Calibrating(system))
+                        {
+                            system.Calibrated.Calibrate = 1;
+                            foreach (TransducerEntry mixed in system.Transducers.Where(t => system.CalibrationSteps.Contains(12) && system.MixTransducers.Contains(t.Id)))
+                                mixed.Calibrate = 1;
+                        }
+                        state = system.CalibrationSteps[system.CalibrationStep];
+                    }
+                    // The reading: the null position, or the position asked for at the user steps.
+                    double range = system.Calibrated?.Range ?? 1, position = new[] { 4, 5, 11, 12 }.Contains(state) ? system.CalibrationPosition
+                        : state == 9 && msxe3711 || state == 10 && msxe3711 ? -system.CalibrationPosition : 0;
+                    result("ulStatus", "unsignedLong", state);
+                    if (msxe3711)
+                        result("ulChannel", "unsignedLong", system.CalibrationChannel);
+                    result("ulDigitalValue", "unsignedLong", (ulong)((position + range) / (2 * range) * 0xFFFFFF) + (ulong)(DateTime.Now.Millisecond % 8));
+                    return 0;
+                case "CalibrationNextStep":
+                    if (!waiting)
+                        return -1;
+                    system.CalibrationStep++;
+                    system.CalibrationSince = DateTime.Now;
+                    return 0;
+                case "CalibrationBreak":
+                    system.CalibrationSteps = new List<int> { 0 };
+                    system.CalibrationStep = 0;
+                    return 0;
+                case "SetMixTransducerList":
+                case "SetMixTransducerListEX":
+                    {
+                        ulong[] transducers = Items(call, "ul-TransducerIndex"), channels = Items(call, "ul-ChannelIndex");
+                        system.MixTransducers = new ulong[16];
+                        system.MixChannels = new ulong[16];
+                        Array.Copy(transducers, system.MixTransducers, Math.Min(16, transducers.Length));
+                        Array.Copy(channels, system.MixChannels, Math.Min(16, channels.Length));
+                        system.MixArmed = true;
+                        return 0;
+                    }
+                case "GetMixList":
+                    foreach (var list in new[] { ("ul-TransducerIndex", system.MixTransducers), ("ul-ChannelIndex", system.MixChannels) })
+                        results.Append("<" + list.Item1 + " xsi:type=\"SOAP-ENC:Array\" SOAP-ENC:arrayType=\"xsd:unsignedLong[16]\">"
+                            + string.Concat(list.Item2.Select(v => "<item xsi:type=\"xsd:unsignedLong\">" + v + "</item>")) + "</" + list.Item1 + ">");
+                    return 0;
+                default:
+                    Console.WriteLine("unknown method " + service + "." + method);
+                    return -1;
+            }
+        }
+
+        /// <summary>
+        /// The answer to GetConfigurationValue, sent bare in the form the program's raw reader looks for.
+        /// </summary>
+        static string ConfigurationValue(MsxeSystem system, string key)
+        {
+            string value;
+            byte[] bytes = new byte[0];
+            if (system.Settings.TryGetValue(key, out value))
+                bytes = short.TryParse(value, out short number) ? BitConverter.GetBytes(number) : Encoding.ASCII.GetBytes(value + "\0");
+            return "<?xml version=\"1.0\" encoding=\"UTF-8\"?><SOAP-ENV:Envelope xmlns:SOAP-ENV=\"" + Envelope + "\" xmlns:SOAP-ENC=\"http://schemas.xmlsoap.org/soap/encoding/\""
+                + " xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" xmlns:MXCommonPrivate=\"http://tempuri.org/MXCommonPrivate.xsd\">"
+                + "<SOAP-ENV:Body><MXCommonPrivate:ByteArrayResponse><iReturnValue>" + (value == null ? -1 : 0) + "</iReturnValue><syserrno>0</syserrno>"
+                + "<sArray xsi:type=\"SOAP-ENC:Array\" SOAP-ENC:offset=\"[0]\" SOAP-ENC:arrayType=\"xsd:unsignedByte[" + bytes.Length + "]\">"
+                + string.Concat(bytes.Select(b => "<item>" + b + "</item>")) + "</sArray></MXCommonPrivate:ByteArrayResponse></SOAP-ENV:Body></SOAP-ENV:Envelope>\n";
+        }
+
+        /// <summary>The values of an array parameter, written in place or as a reference to a multiRef element.</summary>
+        static ulong[] Items(XmlElement call, string name)
+        {
+            XmlElement parameter = (XmlElement)call.SelectSingleNode(name);
+            if (parameter.HasAttribute("href"))
+                parameter = (XmlElement)call.OwnerDocument.SelectSingleNode("//*[@id='" + parameter.GetAttribute("href").TrimStart('#') + "']");
+            return parameter.ChildNodes.OfType<XmlElement>().Select(i => ulong.Parse(i.InnerText)).ToArray();
         }
 
         /// <summary>The text of a parameter sent as an array of byte items ending with 0.</summary>
