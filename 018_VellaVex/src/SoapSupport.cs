@@ -357,6 +357,7 @@ namespace VellaVex.MX370x {
     [SoapType(Namespace = "http://tempuri.org/MX370x.xsd")]
     public class unsignedLong16FixedArray
     {
+        public ulong[] ulValue;
     }
 
     [SoapType(Namespace = "http://tempuri.org/MX370x.xsd")]
@@ -665,6 +666,7 @@ namespace VellaVex.MX371x {
     [SoapType(Namespace = "http://tempuri.org/MSXE371x.xsd")]
     public class unsignedLong8FixedArray
     {
+        public ulong[] ulValue;
     }
 
     public delegate void CalibrationBreakCompletedEventHandler(object sender, CalibrationBreakCompletedEventArgs e);

@@ -4,6 +4,9 @@ using libCommonFunctions;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Collections.Generic;
+using MSXE371xWeb = VellaVex.MX371x;
+using MX370xWeb = VellaVex.MX370x;
+using MXCommonWeb = VellaVex.MXCommon;
 
 namespace VellaVex
 {

@@ -5,7 +5,10 @@
 // same field, configuration values as KEY=VALUE (read with GetConfigurationValue):
 // - UDP 30303: answers the discovery probe "MSXE?" of the AdScan stand-in with "type;firmware;serial";
 // - TCP 5555: SOAP 1.1 RPC/encoded, over HTTP (POST /) or as bare XML, dispatched on the body
-//   element's name and namespace http://tempuri.org/<service>.xsd.
+//   element's name and namespace http://tempuri.org/<service>.xsd;
+// - TCP 8989: the data stream of a running acquisition, one little-endian 4-byte value per acquired
+//   channel in channel order (a float, or a raw 24-bit value), one packet per refresh period; the
+//   connection is closed when the acquisition stops.
 // Only addresses in 127.0.0.0/8 are served.
 using System;
 using System.Collections.Generic;
@@ -42,6 +45,10 @@ namespace MsxeStandIn
         public double CalibrationPosition;
         public ulong[] MixTransducers = new ulong[16], MixChannels = new ulong[16];
         public bool MixArmed;
+        /// <summary>The running acquisition: its channels (null when stopped), period and value format.</summary>
+        public ulong[] AcquiredChannels;
+        public int AcquisitionPeriod = 100;
+        public bool AcquisitionRaw;
         /// <summary>The transducer database of a 3711 or 370x system: at most 14 transducers.</summary>
         public List<TransducerEntry> Transducers = new List<TransducerEntry>
         {
@@ -68,6 +75,7 @@ namespace MsxeStandIn
     {
         public const int DiscoveryPort = 30303;
         public const int SoapPort = 5555;
+        public const int DataPort = 8989;
         const string Envelope = "http://schemas.xmlsoap.org/soap/envelope/";
 
         static readonly List<MsxeSystem> systems = new List<MsxeSystem>();
@@ -81,7 +89,10 @@ namespace MsxeStandIn
             "MXCommon.Reboot", "MSXE371x.DataBaseAddTransducer", "MSXE371x.DataBaseDelTransducer", "MX370x.DataBaseGetNumberOfTransducers",
             "MX370x.DataBaseGetTransducerType", "MX370x.DataBaseGetTransducerInformation", "MX370x.DataBaseAddTransducer", "MX370x.DataBaseDelTransducer",
             "MSXE371x.CalibrationStart", "MSXE371x.CalibrationNextStep", "MSXE371x.CalibrationBreak", "MX370x.CalibrationStart", "MX370x.CalibrationGetCurrentStatus",
-            "MX370x.CalibrationNextStep", "MX370x.CalibrationBreak", "MX370x.SetMixTransducerList", "MX370x.SetMixTransducerListEX", "MX370x.GetMixList"
+            "MX370x.CalibrationNextStep", "MX370x.CalibrationBreak", "MX370x.SetMixTransducerList", "MX370x.SetMixTransducerListEX", "MX370x.GetMixList",
+            "MSXE371x.TransducerInitAndStartSequence", "MSXE371x.TransducerStopAndReleaseAutoRefresh", "MSXE371x.TransducerStopAndReleaseSequence",
+            "MX370x.TransducerInitAndStartSequence", "MX370x.TransducerStopAndReleaseAutoRefresh", "MX370x.TransducerStopAndReleaseSequence",
+            "MX370x.TransducerStopAndReleaseMinMaxAcquisition"
         };
 
         /// <summary>The raw calibration states at which a system waits for CalibrationNextStep.</summary>
@@ -127,6 +138,38 @@ namespace MsxeStandIn
             TcpListener soap = new TcpListener(IPAddress.Parse(ip), SoapPort);
             soap.Start();
             new Thread(() => AcceptSoap(soap, ip)) { IsBackground = true }.Start();
+            TcpListener data = new TcpListener(IPAddress.Parse(ip), DataPort);
+            data.Start();
+            new Thread(() => { while (true) { TcpClient client = data.AcceptTcpClient(); new Thread(() => Stream(client, ip)) { IsBackground = true }.Start(); } }) { IsBackground = true }.Start();
+        }
+
+        /// <summary>Sends the values of the running acquisition of the system at this address until it stops.</summary>
+        static void Stream(TcpClient client, string ip)
+        {
+            using (client)
+            {
+                try
+                {
+                    for (int packet = 0; ; packet++)
+                    {
+                        MsxeSystem system = systems.FirstOrDefault(s => s.Ip == ip);
+                        ulong[] channels = system?.AcquiredChannels;
+                        if (channels == null)
+                            return;
+                        // Each channel moves on a slow sine wave of its own phase.
+                        byte[] values = channels.SelectMany(c =>
+                        {
+                            double wave = Math.Sin(packet / 10.0 + c);
+                            return system.AcquisitionRaw ? BitConverter.GetBytes((uint)(0x800000 + wave * 0x400000)) : BitConverter.GetBytes((float)(wave * 0.5 + c));
+                        }).ToArray();
+                        client.GetStream().Write(values, 0, values.Length);
+                        Thread.Sleep(system.AcquisitionPeriod);
+                    }
+                }
+                catch (IOException)
+                {
+                }
+            }
         }
 
         static void AnswerDiscovery(UdpClient socket, string ip)
@@ -258,11 +301,25 @@ namespace MsxeStandIn
                     return Calibrating(system) ? -1 : RunDatabase(service, method, call, system, results);
                 if (method.StartsWith("Calibration") || method.Contains("Mix"))
                     return RunCalibration(service, method, call, system, results);
+                if (method == "TransducerInitAndStartSequence")
+                {
+                    system.AcquiredChannels = Items(call, "pulChannelList").Take(int.Parse(call.SelectSingleNode("ulNbrOfChannel").InnerText)).ToArray();
+                    system.AcquisitionPeriod = Math.Max(20, int.Parse(call.SelectSingleNode("ulDelayValue").InnerText));
+                    system.AcquisitionRaw = false;
+                    return 0;
+                }
+                if (method.StartsWith("TransducerStopAndRelease"))
+                {
+                    system.AcquiredChannels = null;
+                    return 0;
+                }
             }
             switch (service + "." + method)
             {
                 case "MXCommon.GetModuleType":
-                    results.Append("<sArray xsi:type=\"xsd:base64Binary\">" + Convert.ToBase64String(Encoding.ASCII.GetBytes(system.Type)) + "</sArray>");
+                    // The MODULETYPE setting, where the module names itself otherwise than the discovery does.
+                    string moduleType = system.Settings.TryGetValue("MODULETYPE", out moduleType) ? moduleType : system.Type;
+                    results.Append("<sArray xsi:type=\"xsd:base64Binary\">" + Convert.ToBase64String(Encoding.ASCII.GetBytes(moduleType)) + "</sArray>");
                     return 0;
                 case "MXCommon.GetAutoConfigurationFile":
                     {
@@ -294,6 +351,13 @@ namespace MsxeStandIn
                     }
                     return 0;
                 case "MXCommon.SetTime":
+                    return 0;
+                case "MXCommon.GetSubsystemIDFromName":
+                    results.Append("<ulValue xsi:type=\"xsd:unsignedLong\">3</ulValue>");
+                    return 0;
+                case "MXCommon.GetSubSystemState":
+                    // The I/O driver: 1 idle, 4 acquiring.
+                    results.Append("<ulValue xsi:type=\"xsd:unsignedLong\">" + (system.AcquiredChannels == null ? 1 : 4) + "</ulValue>");
                     return 0;
                 default:
                     Console.WriteLine("unknown method " + service + "." + method);
@@ -467,13 +531,20 @@ namespace MsxeStandIn
                 + string.Concat(bytes.Select(b => "<item>" + b + "</item>")) + "</sArray></MXCommonPrivate:ByteArrayResponse></SOAP-ENV:Body></SOAP-ENV:Envelope>\n";
         }
 
-        /// <summary>The values of an array parameter, written in place or as a reference to a multiRef element.</summary>
+        /// <summary>A parameter written in place, or the multiRef element its href points at.</summary>
+        static XmlElement Resolve(XmlElement parameter)
+        {
+            return parameter.HasAttribute("href")
+                ? Resolve((XmlElement)parameter.OwnerDocument.SelectSingleNode("//*[@id='" + parameter.GetAttribute("href").TrimStart('#') + "']")) : parameter;
+        }
+
+        /// <summary>The values of an array parameter, or of the array (ulValue) a structure parameter holds.</summary>
         static ulong[] Items(XmlElement call, string name)
         {
-            XmlElement parameter = (XmlElement)call.SelectSingleNode(name);
-            if (parameter.HasAttribute("href"))
-                parameter = (XmlElement)call.OwnerDocument.SelectSingleNode("//*[@id='" + parameter.GetAttribute("href").TrimStart('#') + "']");
-            return parameter.ChildNodes.OfType<XmlElement>().Select(i => ulong.Parse(i.InnerText)).ToArray();
+            XmlElement list = Resolve((XmlElement)call.SelectSingleNode(name));
+            if (list.SelectSingleNode("ulValue") is XmlElement array)
+                list = Resolve(array);
+            return list.ChildNodes.OfType<XmlElement>().Select(i => ulong.Parse(i.InnerText)).ToArray();
         }
 
         /// <summary>The text of a parameter sent as an array of byte items ending with 0.</summary>

@@ -1,0 +1,80 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using static VellaVex.Tests.Program;
+
+namespace VellaVex.Tests
+{
+    /// <summary>The MSX-E37xx monitoring (029) on stand-in systems streaming their values.</summary>
+    public class MsxeMonitoringTests
+    {
+        /// <summary>Picks the transducer and checks these channels in the configuration dialog.</summary>
+        static Func<Form, bool> Configure(params int[] channels)
+        {
+            return dialog =>
+            {
+                if (dialog.GetType().Name != "Config37xxForm") return false;
+                Get<ListView>(dialog, "transducerSelection").Items[0].Selected = true;
+                foreach (int channel in channels) Get<CheckedListBox>(dialog, "channelSelectionList").SetItemChecked(channel, true);
+                Get<Button>(dialog, "okButton").PerformClick();
+                return true;
+            };
+        }
+
+        static string[] Values(Form form)
+        {
+            return Get<ListView>(form, "valueListView").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text).ToArray();
+        }
+
+        [Fact]
+        public void Msxe37xxMonitoringShowsTheStreamedValues()
+        {
+            using (var msxe = StartMsxe("127.0.0.72;MSX-E3711-HB-4;A-D 100721;1.4.0;DATASERVER_TCP_ACKMODE=n,MODULETYPE=MSX-E3711-4"))
+            {
+                try
+                {
+                    Form form = OpenFunction("MSX-E", "MSX-E3711-HB-4", "WF_MSXE3711_Monitoring.dll");
+                    form.Show();
+                    WithDialogs(() => Get<Button>(form, "configureButton").PerformClick(), Configure(1, 3));
+                    Get<Button>(form, "startButton").PerformClick();
+                    // Channels 2 and 4 move around 1 and 3 mm.
+                    Assert.True(WaitFor(() => Values(form).All(v => v.EndsWith(" mm") && v != "0 mm")));
+                    string[] first = Values(form);
+                    Assert.InRange(double.Parse(first[0].Replace(" mm", "")), 0.5, 1.5);
+                    Assert.InRange(double.Parse(first[1].Replace(" mm", "")), 2.5, 3.5);
+                    Assert.True(WaitFor(() => !Values(form).SequenceEqual(first)));
+
+                    Get<Button>(form, "setToNullButton").PerformClick();
+                    Assert.True(WaitFor(() => Values(form).All(v => Math.Abs(double.Parse(v.Replace(" mm", ""))) < 0.5)));
+
+                    Get<Button>(form, "stopButton").PerformClick();
+                    Assert.True(Get<Button>(form, "startButton").Enabled);
+                    Assert.Empty(Values(form));
+
+                    // Leaving while it runs asks to stop it.
+                    Get<Button>(form, "startButton").PerformClick();
+                    var asked = WithDialogs(form.Close, d => Click(d, "Yes"));
+                    Assert.Contains(asked, d => d.Contains("The acquisition is still running. Stop it before leaving?"));
+                }
+                finally { msxe.Kill(); }
+            }
+        }
+
+        [Fact]
+        public void Msxe37xxMonitoringRefusesASystemInAcknowledgeMode()
+        {
+            using (var msxe = StartMsxe("127.0.0.73;MSX-E3711-HB-4;A-D 100731;1.4.0;DATASERVER_TCP_ACKMODE=y,MODULETYPE=MSX-E3711-4"))
+            {
+                try
+                {
+                    Form form = OpenFunction("MSX-E", "MSX-E3711-HB-4", "WF_MSXE3711_Monitoring.dll");
+                    var refused = WithDialogs(form.Show);
+                    Assert.Contains(refused, d => d.Contains("The dataserver is configured to use the ACK mode."));
+                    Assert.True(form.IsDisposed || !form.Visible);
+                }
+                finally { msxe.Kill(); }
+            }
+        }
+    }
+}
