@@ -76,5 +76,61 @@ namespace VellaVex.Tests
                 finally { msxe.Kill(); }
             }
         }
+        /// <summary>Checks these channels, sets the refresh time and format in the configuration dialog, and presses OK.</summary>
+        static Func<Form, bool> Acquire(string refreshTime, bool floats, params int[] channels)
+        {
+            return dialog =>
+            {
+                if (dialog.GetType().Name != "AcquisitionConfigurationForm") return false;
+                foreach (ListViewItem item in Get<ListView>(dialog, "channelsListView").Items) item.Checked = channels.Contains(item.Index);
+                Get<TextBox>(dialog, "refreshTimeTextBox").Text = refreshTime;
+                Get<ComboBox>(dialog, "refreshTimeUnitComboBox").SelectedIndex = 1;
+                Get<CheckBox>(dialog, "useAnalogValueCheckBox").Checked = floats;
+                Get<Button>(dialog, "okButton").PerformClick();
+                return true;
+            };
+        }
+
+        [Fact]
+        public void MonitorShowsTheSelectedChannelsInTheListAndCharts()
+        {
+            var msxe = StartMsxe("127.0.0.74;MSX-E3021;A-D 100741;1.0.0;CHANNELS=4/4/6");
+            try
+            {
+                Form form = OpenFunction("MSX-E", "MSX-E3021", "WF_MSXExxxx_Monitoring.dll");
+                form.Show();
+                string[] types = null;
+                WithDialogs(() => Get<Button>(form, "configurationButton").PerformClick(), dialog =>
+                {
+                    if (dialog.GetType().Name != "AcquisitionConfigurationForm") return false;
+                    types = Get<ListView>(dialog, "channelsListView").Items.Cast<ListViewItem>().Select(i => i.SubItems[2].Text).ToArray();
+                    return Acquire("50", true, 1, 2)(dialog);
+                });
+                Assert.Equal(new[] { "Analog input", "Analog input", "Digital I/O port" }, types);
+
+                Get<Button>(form, "startButton").PerformClick();
+                ListView list = Get<ListView>(form, "valueListView");
+                Assert.True(WaitFor(() => list.Items.Count == 2 && list.Items[0].SubItems[1].Text != ""));
+                string first = list.Items[0].SubItems[1].Text;
+                Assert.True(WaitFor(() => list.Items[0].SubItems[1].Text != first));
+                var xy = Get<ZedGraph.ZedGraphControl>(form, "xyZedGraphControl").GraphPane.CurveList;
+                Assert.Equal(2, xy.Count);
+                Assert.True(WaitFor(() => xy[0].Points.Count > 3));
+                var bars = Get<ZedGraph.ZedGraphControl>(form, "balkZedGraphControl").GraphPane.CurveList[0].Points;
+                Assert.InRange(bars[0].Y, 0.5, 1.5);
+
+                Get<Button>(form, "stopButton").PerformClick();
+                Assert.True(WaitFor(() => Get<Button>(form, "startButton").Enabled));
+
+                // The system going away ends the stream: the monitor tells of the disconnection.
+                Get<Button>(form, "startButton").PerformClick();
+                Assert.True(WaitFor(() => Get<Button>(form, "stopButton").Enabled));
+                string lost = null;
+                WithDialogs(() => { msxe.Kill(); WaitFor(() => lost != null, 5000); }, dialog => { lost = Get<string>(dialog, "msgbox_text"); dialog.Close(); return true; });
+                Assert.Equal("Disconnection!", lost);
+                form.Close();
+            }
+            finally { if (!msxe.HasExited) msxe.Kill(); }
+        }
     }
 }

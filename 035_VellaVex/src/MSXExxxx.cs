@@ -9,7 +9,7 @@ namespace VellaVex
     public class MSXExxxx
     {
         private VellaVex.MSXExxxxWeb.MSXExxxx web;
-        private VellaVex.MXCommonWeb.MXCommon commonWeb;
+        private VellaVex.MXCommon.MXCommon commonWeb;
 
         // the state of the connection
         // 0: Disconnected
@@ -46,7 +46,7 @@ namespace VellaVex
 
             // New proxies are created on every Connect, so reconnecting replaces any earlier ones.
             this.web = new VellaVex.MSXExxxxWeb.MSXExxxx();
-            this.commonWeb = new VellaVex.MXCommonWeb.MXCommon();
+            this.commonWeb = new VellaVex.MXCommon.MXCommon();
 
             // set our service url to port 5555 because both webservices are located on this port
             try
@@ -141,7 +141,7 @@ namespace VellaVex
             {
                 byte[] output = null;
 
-                VellaVex.MXCommonWeb.DefaultResponse response = this.commonWeb.GetModuleType(out output);
+                VellaVex.MXCommon.DefaultResponse response = this.commonWeb.GetModuleType(out output);
 
                 // check out the return value of the response
                 if (response.iReturnValue != 0)

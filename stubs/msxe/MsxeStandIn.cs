@@ -45,10 +45,16 @@ namespace MsxeStandIn
         public double CalibrationPosition;
         public ulong[] MixTransducers = new ulong[16], MixChannels = new ulong[16];
         public bool MixArmed;
-        /// <summary>The running acquisition: its channels (null when stopped), period and value format.</summary>
+        /// <summary>The running acquisition: its channels (null when stopped), period and which channels go as floats.</summary>
         public ulong[] AcquiredChannels;
         public int AcquisitionPeriod = 100;
-        public bool AcquisitionRaw;
+        public Func<ulong, bool> AcquiredAsFloat = channel => true;
+
+        /// <summary>The channel types of the CHANNELS setting ("4/4/6": two analog inputs and a digital port).</summary>
+        public ulong[] ChannelTypes()
+        {
+            return Settings.TryGetValue("CHANNELS", out string types) ? types.Split('/').Select(ulong.Parse).ToArray() : new ulong[0];
+        }
         /// <summary>The transducer database of a 3711 or 370x system: at most 14 transducers.</summary>
         public List<TransducerEntry> Transducers = new List<TransducerEntry>
         {
@@ -92,7 +98,8 @@ namespace MsxeStandIn
             "MX370x.CalibrationNextStep", "MX370x.CalibrationBreak", "MX370x.SetMixTransducerList", "MX370x.SetMixTransducerListEX", "MX370x.GetMixList",
             "MSXE371x.TransducerInitAndStartSequence", "MSXE371x.TransducerStopAndReleaseAutoRefresh", "MSXE371x.TransducerStopAndReleaseSequence",
             "MX370x.TransducerInitAndStartSequence", "MX370x.TransducerStopAndReleaseAutoRefresh", "MX370x.TransducerStopAndReleaseSequence",
-            "MX370x.TransducerStopAndReleaseMinMaxAcquisition"
+            "MX370x.TransducerStopAndReleaseMinMaxAcquisition", "MSXExxxx.AcquisitionSequenceInitAndStart", "MSXExxxx.AcquisitionSequenceStopAndRelease",
+            "MSXExxxx.AcquisitionAutoRefreshStopAndRelease"
         };
 
         /// <summary>The raw calibration states at which a system waits for CalibrationNextStep.</summary>
@@ -154,14 +161,18 @@ namespace MsxeStandIn
                     {
                         MsxeSystem system = systems.FirstOrDefault(s => s.Ip == ip);
                         ulong[] channels = system?.AcquiredChannels;
-                        if (channels == null)
+                        // A client may connect before the acquisition starts; the stream ends when it stops.
+                        if (channels == null && (packet > 0 || system == null))
                             return;
-                        // Each channel moves on a slow sine wave of its own phase.
-                        byte[] values = channels.SelectMany(c =>
+                        if (channels == null)
                         {
-                            double wave = Math.Sin(packet / 10.0 + c);
-                            return system.AcquisitionRaw ? BitConverter.GetBytes((uint)(0x800000 + wave * 0x400000)) : BitConverter.GetBytes((float)(wave * 0.5 + c));
-                        }).ToArray();
+                            packet--;
+                            Thread.Sleep(20);
+                            continue;
+                        }
+                        // Each channel moves on a slow sine wave of its own phase; a raw value counts the packets.
+                        byte[] values = channels.SelectMany(c => system.AcquiredAsFloat(c)
+                            ? BitConverter.GetBytes((float)(Math.Sin(packet / 10.0 + c) * 0.5 + c)) : BitConverter.GetBytes((uint)((ulong)packet + c))).ToArray();
                         client.GetStream().Write(values, 0, values.Length);
                         Thread.Sleep(system.AcquisitionPeriod);
                     }
@@ -305,7 +316,7 @@ namespace MsxeStandIn
                 {
                     system.AcquiredChannels = Items(call, "pulChannelList").Take(int.Parse(call.SelectSingleNode("ulNbrOfChannel").InnerText)).ToArray();
                     system.AcquisitionPeriod = Math.Max(20, int.Parse(call.SelectSingleNode("ulDelayValue").InnerText));
-                    system.AcquisitionRaw = false;
+                    system.AcquiredAsFloat = channel => true;
                     return 0;
                 }
                 if (method.StartsWith("TransducerStopAndRelease"))
@@ -314,6 +325,8 @@ namespace MsxeStandIn
                     return 0;
                 }
             }
+            if (service == "MSXExxxx")
+                return RunAcquisition(method, call, system, results);
             switch (service + "." + method)
             {
                 case "MXCommon.GetModuleType":
@@ -421,6 +434,49 @@ namespace MsxeStandIn
                     return 0;
                 default:
                     Console.WriteLine("unknown method " + service + "." + method);
+                    return -1;
+            }
+        }
+
+        /// <summary>
+        /// The channel list and the acquisition of the MSXExxxx service: data format 16 sends the
+        /// analog channels as floats and the digital port (6) and counter (7) as integers, format 0
+        /// only the pressure channels (2) as floats.
+        /// </summary>
+        static int RunAcquisition(string method, XmlElement call, MsxeSystem system, StringBuilder results)
+        {
+            Func<string, ulong> parameter = name => ulong.Parse(call.SelectSingleNode(name).InnerText);
+            Action<string, object> result = (name, value) => results.Append("<" + name + " xsi:type=\"xsd:unsignedLong\">" + value + "</" + name + ">");
+            ulong[] types = system.ChannelTypes();
+            switch (method)
+            {
+                case "AcquisitionGetNumberOfChannels":
+                    result("ulValue", types.Length);
+                    return 0;
+                case "AcquisitionGetChannelInfo":
+                    ulong channel = parameter("ulChannel");
+                    if (channel >= (ulong)types.Length)
+                        return -1;
+                    result("ulType", types[channel]);
+                    result("ulHwPosition", channel);
+                    result("ulChannelIndex", types.Take((int)channel).Count(t => t == types[channel]));
+                    return 0;
+                case "AcquisitionSequenceInitAndStart":
+                    ulong[] channels = Items(call, "psChannelList").Take((int)parameter("ulNbrOfChannel")).ToArray();
+                    if (channels.Length == 0 || channels.Any(c => c >= (ulong)types.Length))
+                        return -1;
+                    bool floats = parameter("ulDataFormat") == 16;
+                    system.AcquiredAsFloat = c => floats ? types[c] != 6 && types[c] != 7 : types[c] == 2;
+                    // The refresh time in its unit (0 µs, 1 ms, 2 s), no faster than 20 ms.
+                    system.AcquisitionPeriod = (int)Math.Max(20, Math.Min(10000, parameter("ulAcquisitionTime") * new[] { 0.001, 1, 1000 }[parameter("ulAcquisitionTimeUnit")]));
+                    system.AcquiredChannels = channels;
+                    return 0;
+                case "AcquisitionSequenceStopAndRelease":
+                case "AcquisitionAutoRefreshStopAndRelease":
+                    system.AcquiredChannels = null;
+                    return 0;
+                default:
+                    Console.WriteLine("unknown method MSXExxxx." + method);
                     return -1;
             }
         }
@@ -538,11 +594,11 @@ namespace MsxeStandIn
                 ? Resolve((XmlElement)parameter.OwnerDocument.SelectSingleNode("//*[@id='" + parameter.GetAttribute("href").TrimStart('#') + "']")) : parameter;
         }
 
-        /// <summary>The values of an array parameter, or of the array (ulValue) a structure parameter holds.</summary>
+        /// <summary>The values of an array parameter, or of the array a structure parameter holds.</summary>
         static ulong[] Items(XmlElement call, string name)
         {
             XmlElement list = Resolve((XmlElement)call.SelectSingleNode(name));
-            if (list.SelectSingleNode("ulValue") is XmlElement array)
+            if (list.FirstChild is XmlElement array && (array.HasAttribute("href") || array.FirstChild is XmlElement))
                 list = Resolve(array);
             return list.ChildNodes.OfType<XmlElement>().Select(i => ulong.Parse(i.InnerText)).ToArray();
         }

@@ -42,5 +42,15 @@ namespace VellaVex.Properties {
                 return ((string)(this["MSXECommon_MX370x_MX370x"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost:80")]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        public string MSXECommon_MSXExxxx_MSXExxxx {
+            get {
+                return ((string)(this["MSXECommon_MSXExxxx_MSXExxxx"]));
+            }
+        }
     }
 }

@@ -5,12 +5,6 @@ namespace VellaVex.MSXExxxxWeb {
     using System.Web.Services;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="MSXExxxx", Namespace="http://tempuri.org/MSXExxxx.xsd")]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TransducerCalibrationInfo))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TransducerTypeInfo))]
     public partial class MSXExxxx : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://tempuri.org/MSXExxxx.xsd", ResponseNamespace="http://tempuri.org/MSXExxxx.xsd")]

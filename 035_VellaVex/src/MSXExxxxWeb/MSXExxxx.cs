@@ -157,7 +157,7 @@ namespace VellaVex.MSXExxxxWeb {
         private bool useDefaultCredentialsSetExplicitly;
         
         public MSXExxxx() {
-            this.Url = global::VellaVex.Properties.Settings.Default.WF_MSXExxxx_Monitoring_MSXExxxxWeb_MSXExxxx;
+            this.Url = global::VellaVex.Properties.Settings.Default.MSXECommon_MSXExxxx_MSXExxxx;
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;
