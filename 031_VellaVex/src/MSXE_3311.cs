@@ -1,6 +1,6 @@
 using System;
 
-using VellaVex.MSXE3311;
+using VellaVex.MSXExxxxWeb;
 
 /// <summary>
 /// This class enables to access and control an MSX-E3311. 
@@ -129,10 +129,7 @@ namespace VellaVex
             try
             {
          
-                // The channel_mask, time and time_unit parameters are not used; every call sends
-                // this same fixed argument list, so changing the acquisition requires editing
-                // these literals.
-                if (remote_mx_3311.AcquisitionAutoRefreshInitAndStart(1, 1, 100, 1, 0,
+                if (remote_mx_3311.AcquisitionAutoRefreshInitAndStart(channel_mask, 1, time, time_unit, 0,
                     1, 1, 0, 0, 17, 0, 0, 0, 0, out status) != 0)
                 {
                     Console.WriteLine("Error while starting auto refresh ");

@@ -266,9 +266,9 @@ namespace VellaVex
         {
             BackgroundWorker worker = (BackgroundWorker)sender;
 
-            // Polls every 200 ms until a call fails; the break ends DoWork, and RunWorkerCompleted
-            // then closes the form. currentSelectedIndex is read here without the lock.
-            while (true)
+            // Polls every 200 ms until a call fails or the form is closed; the break ends DoWork, and
+            // RunWorkerCompleted then closes the form. currentSelectedIndex is read here without the lock.
+            while (!IsDisposed)
             {
                 try
                 {

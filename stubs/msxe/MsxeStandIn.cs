@@ -50,6 +50,14 @@ namespace MsxeStandIn
         public int AcquisitionPeriod = 100;
         public Func<ulong, bool> AcquiredAsFloat = channel => true;
 
+        /// <summary>The analog outputs (the OUTPUTS setting is their number): their values and those held for a trigger.</summary>
+        public ulong[] Outputs;
+        public ulong?[] HeldOutputs;
+
+        /// <summary>The pressure channels: sensibility and offset of each, and the channels auto-refreshed (a bit mask).</summary>
+        public Dictionary<ulong, double[]> PressureConfiguration = new Dictionary<ulong, double[]>();
+        public ulong AutoRefreshMask;
+
         /// <summary>The channel types of the CHANNELS setting ("4/4/6": two analog inputs and a digital port).</summary>
         public ulong[] ChannelTypes()
         {
@@ -99,7 +107,8 @@ namespace MsxeStandIn
             "MSXE371x.TransducerInitAndStartSequence", "MSXE371x.TransducerStopAndReleaseAutoRefresh", "MSXE371x.TransducerStopAndReleaseSequence",
             "MX370x.TransducerInitAndStartSequence", "MX370x.TransducerStopAndReleaseAutoRefresh", "MX370x.TransducerStopAndReleaseSequence",
             "MX370x.TransducerStopAndReleaseMinMaxAcquisition", "MSXExxxx.AcquisitionSequenceInitAndStart", "MSXExxxx.AcquisitionSequenceStopAndRelease",
-            "MSXExxxx.AcquisitionAutoRefreshStopAndRelease"
+            "MSXExxxx.AcquisitionAutoRefreshStopAndRelease", "MSXExxxx.AnalogOutputWrite1Value", "MSXExxxx.AnalogOutputTriggerOutputs",
+            "MSXExxxx.PressureSetChannelConfiguration", "MSXExxxx.AcquisitionAutoRefreshInitAndStart"
         };
 
         /// <summary>The raw calibration states at which a system waits for CalibrationNextStep.</summary>
@@ -123,6 +132,9 @@ namespace MsxeStandIn
                     else
                         system.Faults.Add(item);
                 }
+                // Analog outputs start at 0 V (code 32767).
+                system.Outputs = Enumerable.Repeat(32767UL, system.Settings.TryGetValue("OUTPUTS", out string outputs) ? int.Parse(outputs) : 0).ToArray();
+                system.HeldOutputs = new ulong?[system.Outputs.Length];
                 systems.Add(system);
             }
             foreach (string ip in systems.Select(s => s.Ip).Distinct())
@@ -471,9 +483,59 @@ namespace MsxeStandIn
                     system.AcquisitionPeriod = (int)Math.Max(20, Math.Min(10000, parameter("ulAcquisitionTime") * new[] { 0.001, 1, 1000 }[parameter("ulAcquisitionTimeUnit")]));
                     system.AcquiredChannels = channels;
                     return 0;
+                case "AnalogOutputGetNumberOfChannels":
+                    result("ulValue", system.Outputs.Length);
+                    return 0;
+                case "AnalogOutputWrite1Value":
+                case "AnalogOutputGetChannelValue":
+                    ulong output = parameter("ulChannel");
+                    if (output >= (ulong)system.Outputs.Length)
+                        return -1;
+                    if (method == "AnalogOutputGetChannelValue")
+                        result("ulValue", system.Outputs[output]);
+                    // A value with a trigger waits for it; the others are output at once.
+                    else if (parameter("ulTriggerMask") != 0)
+                        system.HeldOutputs[output] = parameter("ulValue");
+                    else
+                        system.Outputs[output] = parameter("ulValue");
+                    return 0;
+                case "AnalogOutputTriggerOutputs":
+                    for (int i = 0; i < system.Outputs.Length; i++)
+                        system.Outputs[i] = system.HeldOutputs[i] ?? system.Outputs[i];
+                    system.HeldOutputs = new ulong?[system.Outputs.Length];
+                    return 0;
+                case "PressureGetNumberOfChannels":
+                    result("ulValue", types.Count(t => t == 2));
+                    return 0;
+                case "PressureSetChannelConfiguration":
+                    system.PressureConfiguration[parameter("ulChannel")] = new[] { "dSensorSensibility", "dSensorOffset" }
+                        .Select(name => double.Parse(call.SelectSingleNode(name).InnerText, System.Globalization.CultureInfo.InvariantCulture)).ToArray();
+                    return 0;
+                case "AcquisitionAutoRefreshInitAndStart":
+                    system.AutoRefreshMask = parameter("ulChannelMask");
+                    return 0;
+                case "AcquisitionAutoRefreshGetValues":
+                    {
+                        if (system.AutoRefreshMask == 0)
+                            return -1;
+                        // The masked channels in order: a sensor voltage moving between 0.1 and 0.9 V, times sensibility, plus offset.
+                        double seconds = DateTime.Now.TimeOfDay.TotalSeconds;
+                        var values = Enumerable.Range(0, 64).Where(c => (system.AutoRefreshMask >> c & 1) == 1).Select(c =>
+                        {
+                            double[] configuration = system.PressureConfiguration.TryGetValue((ulong)c, out configuration) ? configuration : new[] { 1.0, 0 };
+                            return (0.5 + 0.4 * Math.Sin(seconds + c)) * configuration[0] + configuration[1];
+                        }).ToArray();
+                        result("ulTimeStampLow", (ulong)seconds);
+                        result("ulTimeStampHigh", 0);
+                        result("ulCounterValue", 0);
+                        results.Append("<dValue xsi:type=\"SOAP-ENC:Array\" SOAP-ENC:arrayType=\"xsd:double[" + values.Length + "]\">" + string.Concat(values.Select(v =>
+                            "<item xsi:type=\"xsd:double\">" + v.ToString(System.Globalization.CultureInfo.InvariantCulture) + "</item>")) + "</dValue>");
+                        return 0;
+                    }
                 case "AcquisitionSequenceStopAndRelease":
                 case "AcquisitionAutoRefreshStopAndRelease":
                     system.AcquiredChannels = null;
+                    system.AutoRefreshMask = 0;
                     return 0;
                 default:
                     Console.WriteLine("unknown method MSXExxxx." + method);

@@ -1,0 +1,79 @@
+using System.Windows.Forms;
+using Xunit;
+using static VellaVex.Tests.Program;
+
+namespace VellaVex.Tests
+{
+    /// <summary>Writing the analog outputs of a stand-in MSX-E3121 (036); the pressures of an MSX-E3311 (031).</summary>
+    public class MsxeOutputTests
+    {
+        static void Write(Form form, int value)
+        {
+            Get<TrackBar>(form, "valueTrackBar").Value = value;
+            Call(form, "valueTrackBar_Scroll", form, System.EventArgs.Empty);
+        }
+
+        [Fact]
+        public void AnalogOutputFollowsTheSliderAtOnceOrAtTheSoftwareTrigger()
+        {
+            var msxe = StartMsxe("127.0.0.75;MSX-E3121-AO;A-D 100751;1.1.0;OUTPUTS=2");
+            try
+            {
+                Form form = OpenFunction("MSX-E", "MSX-E3121", "WF_MSXExxxx_WriteAnalogOutputs.dll");
+                form.Show();
+                ComboBox channels = Get<ComboBox>(form, "channelIndexComboBox");
+                Assert.Equal(2, channels.Items.Count);
+                channels.SelectedIndex = 1;
+                Label live = Get<Label>(form, "currentDigitalValueLabel");
+                Assert.True(WaitFor(() => Get<TrackBar>(form, "valueTrackBar").Enabled && live.Text == "32767"));
+
+                Write(form, 49151);
+                Assert.True(WaitFor(() => live.Text == "49151"));
+                Assert.Equal("5.000 V", Get<Label>(form, "currentAnalogValueLabel").Text);
+
+                // With the software trigger the value waits for Trigger outputs.
+                Get<ComboBox>(form, "triggerSourceComboBox").SelectedIndex = 3;
+                Write(form, 16383);
+                Assert.False(WaitFor(() => live.Text != "49151", 1000));
+                Get<Button>(form, "triggerOutputsButton").PerformClick();
+                Assert.True(WaitFor(() => live.Text == "16383"));
+                form.Close();
+                WaitFor(() => false, 500);
+            }
+            finally { msxe.Kill(); }
+        }
+        [Fact]
+        public void PressureMonitoringShowsTheCheckedChannelsWithTheirSensibilityAndOffset()
+        {
+            var msxe = StartMsxe("127.0.0.76;MSX-E3311;A-D 100761;1.2.0;CHANNELS=2/2/2/2");
+            try
+            {
+                Form form = OpenFunction("MSX-E", "MSX-E3311", "WF_MSXE3311_PressureMonitoring.dll");
+                form.Show();
+                CheckBox[] channels = Get<CheckBox[]>(form, "channels_selection");
+                TextBox[] sensibility = Get<TextBox[]>(form, "channels_sensibility"), offset = Get<TextBox[]>(form, "channels_offset");
+                foreach (int channel in new[] { 1, 3 })
+                {
+                    channels[channel].Checked = true;
+                    sensibility[channel].Text = channel == 1 ? "100" : "1";
+                    offset[channel].Text = channel == 1 ? "1000" : "0";
+                }
+                Get<Button>(form, "start_button").PerformClick();
+                var bars = Get<ZedGraph.ZedGraphControl>(form, "graph_control").GraphPane.CurveList;
+                Assert.True(WaitFor(() => bars.Count == 1 && bars[0].Points.Count == 2 && bars[0].Points[0].Y != 0));
+                // The sensor voltage lies between 0.1 and 0.9 V.
+                Assert.InRange(bars[0].Points[0].Y, 1010, 1090);
+                Assert.InRange(bars[0].Points[1].Y, 0.1, 0.9);
+                Get<Button>(form, "stop_button").PerformClick();
+                Assert.True(Get<Button>(form, "start_button").Visible);
+
+                // Closing stops the acquisition.
+                Get<Button>(form, "start_button").PerformClick();
+                form.Close();
+                var system = new MSXExxxxWeb.MSXExxxx { Url = "http://127.0.0.76:5555" };
+                Assert.NotEqual(0, system.AcquisitionAutoRefreshGetValues(0, out ulong low, out ulong high, out ulong counter, out double[] values).iReturnValue);
+            }
+            finally { msxe.Kill(); }
+        }
+    }
+}
