@@ -1,10 +1,14 @@
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using static VellaVex.Tests.Program;
 
 namespace VellaVex.Tests
 {
-    /// <summary>Writing the analog outputs of a stand-in MSX-E3121 (036); the pressures of an MSX-E3311 (031).</summary>
+    /// <summary>
+    /// Writing the analog outputs of a stand-in MSX-E3121 (036); the pressures of an MSX-E3311 (031); the
+    /// analog inputs of an MSX-E3021 (030).
+    /// </summary>
     public class MsxeOutputTests
     {
         static void Write(Form form, int value)
@@ -72,6 +76,53 @@ namespace VellaVex.Tests
                 form.Close();
                 var system = new MSXExxxxWeb.MSXExxxx { Url = "http://127.0.0.76:5555" };
                 Assert.NotEqual(0, system.AcquisitionAutoRefreshGetValues(0, out ulong low, out ulong high, out ulong counter, out double[] values).iReturnValue);
+            }
+            finally { msxe.Kill(); }
+        }
+        [Fact]
+        public void Msxe30x1MonitoringShowsTheVoltsOfTheCheckedChannels()
+        {
+            var msxe = StartMsxe("127.0.0.77;MSX-E3021;A-D 100771;1.0.0");
+            try
+            {
+                Form form = OpenFunction("MSX-E", "MSX-E3021", "WF_MSXE_30x1Monitoring.dll");
+                form.Show();
+                UserControl configuration = Get<UserControl>(form, "configuration");
+                // As a click sets them (Mono's Checked setter does not raise CheckStateChanged).
+                Get<CheckBox>(configuration, "ch1_Activation_CheckBox").CheckState = CheckState.Checked;
+                Get<CheckBox>(configuration, "ch3_Activation_CheckBox").CheckState = CheckState.Checked;
+                WithDialogs(() => Get<Button>(configuration, "data_Format_Button").PerformClick(), dialog =>
+                {
+                    if (dialog.Text != "Data format") return false;
+                    ((RadioButton)dialog.Controls[0]).Checked = true;
+                    ((Button)dialog.Controls[2]).PerformClick();
+                    return true;
+                });
+                Get<Button>(form, "startButton").PerformClick();
+                ListView values = Get<ListView>(form, "valueListView");
+                Assert.True(WaitFor(() => values.Items.Count == 2 && values.Items[1].SubItems[1].Text.EndsWith(" V")));
+                Assert.InRange(double.Parse(values.Items[0].SubItems[1].Text.Replace(" V", "")), 0.5, 1.5);
+                Assert.InRange(double.Parse(values.Items[1].SubItems[1].Text.Replace(" V", "")), 2.5, 3.5);
+
+                // While it runs, the channel dialog shows the configuration locked; unipolar ranges start at 0 V.
+                bool locked = false;
+                string[] unipolar = null;
+                WithDialogs(() => Call(configuration, "ch1_PictureBox_Click", configuration, System.EventArgs.Empty), dialog =>
+                {
+                    if (!dialog.Text.StartsWith("Channel 1")) return false;
+                    ComboBox polarity = Get<ComboBox>(dialog, "polarity_ComboBox"), gain = Get<ComboBox>(dialog, "gain_ComboBox");
+                    locked = !polarity.Enabled && !gain.Enabled && !Get<Button>(dialog, "ok_Button").Enabled;
+                    polarity.SelectedIndex = 1;
+                    unipolar = gain.Items.Cast<string>().ToArray();
+                    dialog.Close();
+                    return true;
+                });
+                Assert.True(locked);
+                Assert.Equal(new[] { "0V -> 10V", "0V -> 5V" }, unipolar);
+
+                Get<Button>(form, "stopButton").PerformClick();
+                Assert.True(Get<Button>(form, "startButton").Enabled);
+                form.Close();
             }
             finally { msxe.Kill(); }
         }

@@ -108,7 +108,9 @@ namespace MsxeStandIn
             "MX370x.TransducerInitAndStartSequence", "MX370x.TransducerStopAndReleaseAutoRefresh", "MX370x.TransducerStopAndReleaseSequence",
             "MX370x.TransducerStopAndReleaseMinMaxAcquisition", "MSXExxxx.AcquisitionSequenceInitAndStart", "MSXExxxx.AcquisitionSequenceStopAndRelease",
             "MSXExxxx.AcquisitionAutoRefreshStopAndRelease", "MSXExxxx.AnalogOutputWrite1Value", "MSXExxxx.AnalogOutputTriggerOutputs",
-            "MSXExxxx.PressureSetChannelConfiguration", "MSXExxxx.AcquisitionAutoRefreshInitAndStart"
+            "MSXExxxx.PressureSetChannelConfiguration", "MSXExxxx.AcquisitionAutoRefreshInitAndStart",
+            "MSXE301x.AnalogInputInitAndStartAutoRefresh", "MSXE301x.AnalogInputStopAndReleaseAutoRefresh", "MSXE301x.AnalogInputStopAndReleaseSequence",
+            "MSXE302x.AnalogInputInitAndStartAutoRefresh", "MSXE302x.AnalogInputStopAndReleaseAutoRefresh", "MSXE302x.AnalogInputStopAndReleaseSequence"
         };
 
         /// <summary>The raw calibration states at which a system waits for CalibrationNextStep.</summary>
@@ -339,6 +341,22 @@ namespace MsxeStandIn
             }
             if (service == "MSXExxxx")
                 return RunAcquisition(method, call, system, results);
+            // The analog input auto-refresh of the 301x and 3021: the channels of the mask, as volts
+            // (data format 2) or raw values.
+            if ((service == "MSXE301x" || service == "MSXE302x") && method == "AnalogInputInitAndStartAutoRefresh")
+            {
+                Func<string, ulong> number = name => ulong.Parse(call.SelectSingleNode(name).InnerText);
+                bool volts = number("ulDataFormat") == 2;
+                system.AcquiredAsFloat = channel => volts;
+                system.AcquisitionPeriod = (int)Math.Max(20, Math.Min(10000, number("ulConversionTime") * new[] { 0.001, 1, 1000 }[number("ulConversionTimeUnit")]));
+                system.AcquiredChannels = Enumerable.Range(0, 16).Where(c => (number("ulChannelMask") >> c & 1) == 1).Select(c => (ulong)c).ToArray();
+                return 0;
+            }
+            if ((service == "MSXE301x" || service == "MSXE302x") && method.StartsWith("AnalogInputStopAndRelease"))
+            {
+                system.AcquiredChannels = null;
+                return 0;
+            }
             switch (service + "." + method)
             {
                 case "MXCommon.GetModuleType":
