@@ -77,6 +77,33 @@ namespace VellaVex.Tests
         }
 
         [Fact]
+        public void Msxe3711SecondRevisionCalibratesInMicrometresWithDefaultsReset()
+        {
+            using (var msxe = StartMsxe("127.0.0.78;MSX-E3711-HB-4;A-D 100781;1.4.0;MODULETYPE=MSX-E3711-2-HB"))
+            {
+                try
+                {
+                    Form form = OpenFunction("MSX-E", "MSX-E3711-HB-4", "WF_MSXE3711_Calibration.dll");
+                    form.Show();
+                    CheckBox reset = Get<CheckBox>(form, "resetCalibrationDefaultValuesCheckBox");
+                    Assert.True(reset.Visible);
+                    WithDialogs(() => Get<Button>(form, "selectButton").PerformClick(), Pick(0));
+                    Assert.Equal("100", Get<TextBox>(form, "selected_position").Text);
+                    reset.Checked = true;
+                    Get<Button>(form, "startButton").PerformClick();
+                    Assert.Equal(1UL, Get<ulong>(Get<object>(Get<object>(form, "model"), "configuration"), "mode"));
+                    Next(form, "Null position, channel 0");
+                    // 100 µm, sent as 0.1 mm; the second revision always calibrates inverted.
+                    Next(form, "Position -0.1 mm, channel 0");
+                    Finish(form);
+                    Assert.Equal(1UL, Calibrated(form, 1).calibrate);
+                    form.Close();
+                }
+                finally { msxe.Kill(); }
+            }
+        }
+
+        [Fact]
         public void Msxe370xCalibrationOfOneTransducerRunsToTheEnd()
         {
             using (var msxe = StartMsxe("127.0.0.67;MSX-E3701-HB-8;A-D 100671;1.4.0;TRANSDUCER_MIX=110"))
@@ -88,6 +115,15 @@ namespace VellaVex.Tests
                     Assert.True(Get<Control>(form, "Old_Config").Visible);
                     WithDialogs(() => Get<Button>(form, "selectButton").PerformClick(), Pick(0));
                     Get<ComboBox>(form, "selected_channel").SelectedIndex = 2;
+
+                    // Stop breaks the calibration on the system.
+                    Get<Button>(form, "startButton").PerformClick();
+                    Assert.True(WaitFor(() => Get<Label>(form, "current_action_description").Text == "Primary calibration"));
+                    Get<Button>(form, "stopButton").PerformClick();
+                    MSXE3701 system = Get<MSXE3701>(Get<object>(form, "model"), "mx370x");
+                    Assert.Equal(0, system.GetCalibrationStatus(out CalibrationState state, out ulong value));
+                    Assert.Equal(CalibrationState.NO_CALIBRATION, state);
+
                     Get<Button>(form, "startButton").PerformClick();
                     Next(form, "Null position, channel 2");
                     Next(form, "Position 1 mm, channel 2", false);
