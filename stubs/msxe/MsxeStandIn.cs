@@ -7,8 +7,11 @@
 // - TCP 5555: SOAP 1.1 RPC/encoded, over HTTP (POST /) or as bare XML, dispatched on the body
 //   element's name and namespace http://tempuri.org/<service>.xsd;
 // - TCP 8989: the data stream of a running acquisition, one little-endian 4-byte value per acquired
-//   channel in channel order (a float, or a raw 24-bit value), one packet per refresh period; the
+//   channel in channel order (a float, or a raw 32-bit value), one packet per refresh period; the
 //   connection is closed when the acquisition stops.
+// Settings in the fifth field: MODULETYPE (what GetModuleType answers, where it differs from the
+// type), CHANNELS (acquisition channel types, "4/4/6"), OUTPUTS (number of analog outputs), and the
+// configuration values the program reads (TRANSDUCER_MIX, DATASERVER_TCP_ACKMODE).
 // Only addresses in 127.0.0.0/8 are served.
 using System;
 using System.Collections.Generic;
@@ -171,16 +174,15 @@ namespace MsxeStandIn
             {
                 try
                 {
-                    for (int packet = 0; ; packet++)
+                    for (int packet = 0; ; )
                     {
                         MsxeSystem system = systems.FirstOrDefault(s => s.Ip == ip);
                         ulong[] channels = system?.AcquiredChannels;
                         // A client may connect before the acquisition starts; the stream ends when it stops.
-                        if (channels == null && (packet > 0 || system == null))
-                            return;
                         if (channels == null)
                         {
-                            packet--;
+                            if (packet > 0 || system == null)
+                                return;
                             Thread.Sleep(20);
                             continue;
                         }
@@ -188,6 +190,7 @@ namespace MsxeStandIn
                         byte[] values = channels.SelectMany(c => system.AcquiredAsFloat(c)
                             ? BitConverter.GetBytes((float)(Math.Sin(packet / 10.0 + c) * 0.5 + c)) : BitConverter.GetBytes((uint)((ulong)packet + c))).ToArray();
                         client.GetStream().Write(values, 0, values.Length);
+                        packet++;
                         Thread.Sleep(system.AcquisitionPeriod);
                     }
                 }
