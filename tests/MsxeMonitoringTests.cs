@@ -44,6 +44,8 @@ namespace VellaVex.Tests
                     Assert.InRange(double.Parse(first[0].Replace(" mm", "")), 0.5, 1.5);
                     Assert.InRange(double.Parse(first[1].Replace(" mm", "")), 2.5, 3.5);
                     Assert.True(WaitFor(() => !Values(form).SequenceEqual(first)));
+                    var chart = Get<LineChart.LineChartTime>(form, "lineChart").GraphPane.CurveList;
+                    Assert.True(WaitFor(() => chart.Count == 2 && chart[1].Points.Count > 3));
 
                     Get<Button>(form, "setToNullButton").PerformClick();
                     Assert.True(WaitFor(() => Values(form).All(v => Math.Abs(double.Parse(v.Replace(" mm", ""))) < 0.5)));
