@@ -116,9 +116,6 @@ namespace MsxeStandIn
             "MSXE302x.AnalogInputInitAndStartAutoRefresh", "MSXE302x.AnalogInputStopAndReleaseAutoRefresh", "MSXE302x.AnalogInputStopAndReleaseSequence"
         };
 
-        /// <summary>The raw calibration states at which a system waits for CalibrationNextStep.</summary>
-        static readonly int[] WaitStates = { 2, 4 };
-
         static int Main(string[] args)
         {
             string file = args.Length > 0 ? args[0] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "systems.conf");
@@ -313,7 +310,7 @@ namespace MsxeStandIn
             // The transducer line tests answer 1 for a sound line and 0 for a fault.
             if (service == "MSXE371x" || service == "MX370x")
             {
-                string channel = call.SelectSingleNode("ulChannel")?.InnerText;
+                string channel = Parameter(call, "ulChannel");
                 string fault = method == "TransducerTestPrimaryShortCircuit" ? "primary"
                     : method == "TransducerTestSecondaryConnection" ? "open" + channel
                     : method == "TransducerTestSecondaryShortCircuit" ? "short" + channel : null;
@@ -321,7 +318,7 @@ namespace MsxeStandIn
                     system.Faults.Remove("primary");
                 if (fault != null || method == "TransducerRearmPrimary")
                 {
-                    results.Append("<ulValue xsi:type=\"xsd:unsignedLong\">" + (fault != null && system.Faults.Contains(fault) ? 0 : 1) + "</ulValue>");
+                    Result(results, "ulValue", "unsignedLong", fault != null && system.Faults.Contains(fault) ? 0 : 1);
                     return 0;
                 }
                 // The database is not at hand while a calibration runs.
@@ -331,8 +328,8 @@ namespace MsxeStandIn
                     return RunCalibration(service, method, call, system, results);
                 if (method == "TransducerInitAndStartSequence")
                 {
-                    system.AcquiredChannels = Items(call, "pulChannelList").Take(int.Parse(call.SelectSingleNode("ulNbrOfChannel").InnerText)).ToArray();
-                    system.AcquisitionPeriod = Math.Max(20, int.Parse(call.SelectSingleNode("ulDelayValue").InnerText));
+                    system.AcquiredChannels = Items(call, "pulChannelList").Take((int)Number(call, "ulNbrOfChannel")).ToArray();
+                    system.AcquisitionPeriod = (int)Math.Max(20, Number(call, "ulDelayValue"));
                     system.AcquiredAsFloat = channel => true;
                     return 0;
                 }
@@ -348,11 +345,10 @@ namespace MsxeStandIn
             // (data format 2) or raw values.
             if ((service == "MSXE301x" || service == "MSXE302x") && method == "AnalogInputInitAndStartAutoRefresh")
             {
-                Func<string, ulong> number = name => ulong.Parse(call.SelectSingleNode(name).InnerText);
-                bool volts = number("ulDataFormat") == 2;
+                bool volts = Number(call, "ulDataFormat") == 2;
                 system.AcquiredAsFloat = channel => volts;
-                system.AcquisitionPeriod = (int)Math.Max(20, Math.Min(10000, number("ulConversionTime") * new[] { 0.001, 1, 1000 }[number("ulConversionTimeUnit")]));
-                system.AcquiredChannels = Enumerable.Range(0, 16).Where(c => (number("ulChannelMask") >> c & 1) == 1).Select(c => (ulong)c).ToArray();
+                system.AcquisitionPeriod = (int)Math.Max(20, Math.Min(10000, Number(call, "ulConversionTime") * new[] { 0.001, 1, 1000 }[Number(call, "ulConversionTimeUnit")]));
+                system.AcquiredChannels = Enumerable.Range(0, 16).Where(c => (Number(call, "ulChannelMask") >> c & 1) == 1).Select(c => (ulong)c).ToArray();
                 return 0;
             }
             if ((service == "MSXE301x" || service == "MSXE302x") && method.StartsWith("AnalogInputStopAndRelease"))
@@ -399,11 +395,11 @@ namespace MsxeStandIn
                 case "MXCommon.SetTime":
                     return 0;
                 case "MXCommon.GetSubsystemIDFromName":
-                    results.Append("<ulValue xsi:type=\"xsd:unsignedLong\">3</ulValue>");
+                    Result(results, "ulValue", "unsignedLong", 3);
                     return 0;
                 case "MXCommon.GetSubSystemState":
                     // The I/O driver: 1 idle, 4 acquiring.
-                    results.Append("<ulValue xsi:type=\"xsd:unsignedLong\">" + (system.AcquiredChannels == null ? 1 : 4) + "</ulValue>");
+                    Result(results, "ulValue", "unsignedLong", system.AcquiredChannels == null ? 1 : 4);
                     return 0;
                 default:
                     Console.WriteLine("unknown method " + service + "." + method);
@@ -414,56 +410,52 @@ namespace MsxeStandIn
         /// <summary>The transducer database methods of the 3711 (MSXE371x) and 370x (MX370x) services.</summary>
         static int RunDatabase(string service, string method, XmlElement call, MsxeSystem system, StringBuilder results)
         {
-            Func<string, string> parameter = name => call.SelectSingleNode(name)?.InnerText;
-            Action<string, string, object> result = (name, type, value) => results.Append("<" + name + " xsi:type=\"xsd:" + type + "\">"
-                + Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture) + "</" + name + ">");
-            ulong index = parameter("ulTransducerIndex") == null ? 0 : ulong.Parse(parameter("ulTransducerIndex"));
+            ulong index = Parameter(call, "ulTransducerIndex") == null ? 0 : Number(call, "ulTransducerIndex");
             TransducerEntry entry = system.Transducers.FirstOrDefault(t => t.Id == index);
             switch (method)
             {
                 case "DataBaseGetNumberOfTransducers":
-                    result("ulValue", "unsignedLong", system.Transducers.Count);
+                    Result(results, "ulValue", "unsignedLong", system.Transducers.Count);
                     return 0;
                 case "DataBaseGetTransducerType":
                     // The identifier of the transducer at this position.
                     if (index >= (ulong)system.Transducers.Count)
                         return -1;
-                    result("ulValue", "unsignedLong", system.Transducers[(int)index].Id);
+                    Result(results, "ulValue", "unsignedLong", system.Transducers[(int)index].Id);
                     return 0;
                 case "DataBaseGetTransducerInformation":
                 case "DataBaseGetTransducerInformationEx":
                     if (entry == null)
                         return -1;
-                    result("cName", "base64Binary", Convert.ToBase64String(Encoding.ASCII.GetBytes(entry.Name + "\0")));
-                    result("ulCalibrate", "unsignedLong", entry.Calibrate);
+                    Result(results, "cName", "base64Binary", Convert.ToBase64String(Encoding.ASCII.GetBytes(entry.Name + "\0")));
+                    Result(results, "ulCalibrate", "unsignedLong", entry.Calibrate);
                     if (service == "MSXE371x")
-                        result("ulCalibratedChannels", "unsignedLong", 0);
-                    result("ulType", "unsignedLong", entry.Type);
-                    result("ulFrequency", "unsignedLong", entry.Frequency);
-                    result("ulImpedance", "unsignedLong", entry.Impedance);
-                    result("dVeff", "double", entry.Veff);
-                    result("dSensitivity", "double", entry.Sensitivity);
-                    result("dRange", "double", entry.Range);
+                        Result(results, "ulCalibratedChannels", "unsignedLong", 0);
+                    Result(results, "ulType", "unsignedLong", entry.Type);
+                    Result(results, "ulFrequency", "unsignedLong", entry.Frequency);
+                    Result(results, "ulImpedance", "unsignedLong", entry.Impedance);
+                    Result(results, "dVeff", "double", entry.Veff);
+                    Result(results, "dSensitivity", "double", entry.Sensitivity);
+                    Result(results, "dRange", "double", entry.Range);
                     if (method.EndsWith("Ex"))
                     {
-                        result("ulLastCalibrationEndTime", "unsignedLong", 0);
-                        result("ulLastCalibrationDuration", "unsignedLong", 0);
+                        Result(results, "ulLastCalibrationEndTime", "unsignedLong", 0);
+                        Result(results, "ulLastCalibrationDuration", "unsignedLong", 0);
                     }
                     return 0;
                 case "DataBaseAddTransducer":
                     if (entry != null || system.Transducers.Count >= 14)
                         return -1;
-                    Func<string, double> number = name => double.Parse(parameter(name), System.Globalization.CultureInfo.InvariantCulture);
                     system.Transducers.Add(new TransducerEntry
                     {
-                        Id = index, Name = parameter("cName"), Type = ulong.Parse(parameter("ulType")), Frequency = ulong.Parse(parameter("ulFrequency")),
-                        Impedance = ulong.Parse(parameter("ulImpedance")), Veff = number("dVeff"), Sensitivity = number("dSensitivity"), Range = number("dRange")
+                        Id = index, Name = Parameter(call, "cName"), Type = Number(call, "ulType"), Frequency = Number(call, "ulFrequency"),
+                        Impedance = Number(call, "ulImpedance"), Veff = Real(call, "dVeff"), Sensitivity = Real(call, "dSensitivity"), Range = Real(call, "dRange")
                     });
                     return 0;
                 case "DataBaseDelTransducer":
                     return entry != null && system.Transducers.Remove(entry) ? 0 : -1;
                 case "DataBaseSaveTransducers":
-                    result("sArray", "base64Binary", Convert.ToBase64String(Encoding.ASCII.GetBytes("1.0\0")));
+                    Result(results, "sArray", "base64Binary", Convert.ToBase64String(Encoding.ASCII.GetBytes("1.0\0")));
                     return 0;
                 default:
                     Console.WriteLine("unknown method " + service + "." + method);
@@ -478,47 +470,45 @@ namespace MsxeStandIn
         /// </summary>
         static int RunAcquisition(string method, XmlElement call, MsxeSystem system, StringBuilder results)
         {
-            Func<string, ulong> parameter = name => ulong.Parse(call.SelectSingleNode(name).InnerText);
-            Action<string, object> result = (name, value) => results.Append("<" + name + " xsi:type=\"xsd:unsignedLong\">" + value + "</" + name + ">");
             ulong[] types = system.ChannelTypes();
             switch (method)
             {
                 case "AcquisitionGetNumberOfChannels":
-                    result("ulValue", types.Length);
+                    Result(results, "ulValue", "unsignedLong", types.Length);
                     return 0;
                 case "AcquisitionGetChannelInfo":
-                    ulong channel = parameter("ulChannel");
+                    ulong channel = Number(call, "ulChannel");
                     if (channel >= (ulong)types.Length)
                         return -1;
-                    result("ulType", types[channel]);
-                    result("ulHwPosition", channel);
-                    result("ulChannelIndex", types.Take((int)channel).Count(t => t == types[channel]));
+                    Result(results, "ulType", "unsignedLong", types[channel]);
+                    Result(results, "ulHwPosition", "unsignedLong", channel);
+                    Result(results, "ulChannelIndex", "unsignedLong", types.Take((int)channel).Count(t => t == types[channel]));
                     return 0;
                 case "AcquisitionSequenceInitAndStart":
-                    ulong[] channels = Items(call, "psChannelList").Take((int)parameter("ulNbrOfChannel")).ToArray();
+                    ulong[] channels = Items(call, "psChannelList").Take((int)Number(call, "ulNbrOfChannel")).ToArray();
                     if (channels.Length == 0 || channels.Any(c => c >= (ulong)types.Length))
                         return -1;
-                    bool floats = parameter("ulDataFormat") == 16;
+                    bool floats = Number(call, "ulDataFormat") == 16;
                     system.AcquiredAsFloat = c => floats ? types[c] != 6 && types[c] != 7 : types[c] == 2;
                     // The refresh time in its unit (0 µs, 1 ms, 2 s), no faster than 20 ms.
-                    system.AcquisitionPeriod = (int)Math.Max(20, Math.Min(10000, parameter("ulAcquisitionTime") * new[] { 0.001, 1, 1000 }[parameter("ulAcquisitionTimeUnit")]));
+                    system.AcquisitionPeriod = (int)Math.Max(20, Math.Min(10000, Number(call, "ulAcquisitionTime") * new[] { 0.001, 1, 1000 }[Number(call, "ulAcquisitionTimeUnit")]));
                     system.AcquiredChannels = channels;
                     return 0;
                 case "AnalogOutputGetNumberOfChannels":
-                    result("ulValue", system.Outputs.Length);
+                    Result(results, "ulValue", "unsignedLong", system.Outputs.Length);
                     return 0;
                 case "AnalogOutputWrite1Value":
                 case "AnalogOutputGetChannelValue":
-                    ulong output = parameter("ulChannel");
+                    ulong output = Number(call, "ulChannel");
                     if (output >= (ulong)system.Outputs.Length)
                         return -1;
                     if (method == "AnalogOutputGetChannelValue")
-                        result("ulValue", system.Outputs[output]);
+                        Result(results, "ulValue", "unsignedLong", system.Outputs[output]);
                     // A value with a trigger waits for it; the others are output at once.
-                    else if (parameter("ulTriggerMask") != 0)
-                        system.HeldOutputs[output] = parameter("ulValue");
+                    else if (Number(call, "ulTriggerMask") != 0)
+                        system.HeldOutputs[output] = Number(call, "ulValue");
                     else
-                        system.Outputs[output] = parameter("ulValue");
+                        system.Outputs[output] = Number(call, "ulValue");
                     return 0;
                 case "AnalogOutputTriggerOutputs":
                     for (int i = 0; i < system.Outputs.Length; i++)
@@ -526,14 +516,14 @@ namespace MsxeStandIn
                     system.HeldOutputs = new ulong?[system.Outputs.Length];
                     return 0;
                 case "PressureGetNumberOfChannels":
-                    result("ulValue", types.Count(t => t == 2));
+                    Result(results, "ulValue", "unsignedLong", types.Count(t => t == 2));
                     return 0;
                 case "PressureSetChannelConfiguration":
-                    system.PressureConfiguration[parameter("ulChannel")] = new[] { "dSensorSensibility", "dSensorOffset" }
-                        .Select(name => double.Parse(call.SelectSingleNode(name).InnerText, System.Globalization.CultureInfo.InvariantCulture)).ToArray();
+                    system.PressureConfiguration[Number(call, "ulChannel")] = new[] { "dSensorSensibility", "dSensorOffset" }
+                        .Select(name => Real(call, name)).ToArray();
                     return 0;
                 case "AcquisitionAutoRefreshInitAndStart":
-                    system.AutoRefreshMask = parameter("ulChannelMask");
+                    system.AutoRefreshMask = Number(call, "ulChannelMask");
                     return 0;
                 case "AcquisitionAutoRefreshGetValues":
                     {
@@ -546,9 +536,9 @@ namespace MsxeStandIn
                             double[] configuration = system.PressureConfiguration.TryGetValue((ulong)c, out configuration) ? configuration : new[] { 1.0, 0 };
                             return (0.5 + 0.4 * Math.Sin(seconds + c)) * configuration[0] + configuration[1];
                         }).ToArray();
-                        result("ulTimeStampLow", (ulong)seconds);
-                        result("ulTimeStampHigh", 0);
-                        result("ulCounterValue", 0);
+                        Result(results, "ulTimeStampLow", "unsignedLong", (ulong)seconds);
+                        Result(results, "ulTimeStampHigh", "unsignedLong", 0);
+                        Result(results, "ulCounterValue", "unsignedLong", 0);
                         results.Append("<dValue xsi:type=\"SOAP-ENC:Array\" SOAP-ENC:arrayType=\"xsd:double[" + values.Length + "]\">" + string.Concat(values.Select(v =>
                             "<item xsi:type=\"xsd:double\">" + v.ToString(System.Globalization.CultureInfo.InvariantCulture) + "</item>")) + "</dValue>");
                         return 0;
@@ -579,20 +569,17 @@ namespace MsxeStandIn
         static int RunCalibration(string service, string method, XmlElement call, MsxeSystem system, StringBuilder results)
         {
             bool msxe3711 = service == "MSXE371x";
-            Func<string, string> parameter = name => call.SelectSingleNode(name)?.InnerText;
-            Action<string, string, object> result = (name, type, value) => results.Append("<" + name + " xsi:type=\"xsd:" + type + "\">"
-                + Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture) + "</" + name + ">");
             int state = system.CalibrationSteps[system.CalibrationStep];
-            bool waiting = WaitStates.Contains(state) || (msxe3711 ? state == 9 : state == 9 || state == 11);
+            bool waiting = state == 2 || state == 4 || state == 9 || !msxe3711 && state == 11;
             switch (method)
             {
                 case "CalibrationStart":
-                    system.Calibrated = system.Transducers.FirstOrDefault(t => t.Id == ulong.Parse(parameter("ulTransducerIndex")));
+                    system.Calibrated = system.Transducers.FirstOrDefault(t => t.Id == Number(call, "ulTransducerIndex"));
                     if (system.Calibrated == null || Calibrating(system))
                         return -1;
-                    system.CalibrationChannel = ulong.Parse(parameter("ulChannel"));
-                    system.CalibrationPosition = double.Parse(parameter("dPosition"), System.Globalization.CultureInfo.InvariantCulture);
-                    bool inverted = parameter("ulInvertValue") == "1";
+                    system.CalibrationChannel = Number(call, "ulChannel");
+                    system.CalibrationPosition = Real(call, "dPosition");
+                    bool inverted = Parameter(call, "ulInvertValue") == "1";
                     system.CalibrationSteps = new List<int> { 0, 1, 2, 3, inverted ? 9 : 4, inverted ? 10 : 5 };
                     if (!msxe3711 && system.MixArmed)
                         system.CalibrationSteps.AddRange(system.MixTransducers.Where(t => t != 0).SelectMany(t => new[] { 9, 10, 11, 12 }));
@@ -617,10 +604,10 @@ namespace MsxeStandIn
                     // The reading: the null position, or the position asked for at the user steps.
                     double range = system.Calibrated?.Range ?? 1, position = new[] { 4, 5, 11, 12 }.Contains(state) ? system.CalibrationPosition
                         : state == 9 && msxe3711 || state == 10 && msxe3711 ? -system.CalibrationPosition : 0;
-                    result("ulStatus", "unsignedLong", state);
+                    Result(results, "ulStatus", "unsignedLong", state);
                     if (msxe3711)
-                        result("ulChannel", "unsignedLong", system.CalibrationChannel);
-                    result("ulDigitalValue", "unsignedLong", (ulong)((position + range) / (2 * range) * 0xFFFFFF) + (ulong)(DateTime.Now.Millisecond % 8));
+                        Result(results, "ulChannel", "unsignedLong", system.CalibrationChannel);
+                    Result(results, "ulDigitalValue", "unsignedLong", (ulong)((position + range) / (2 * range) * 0xFFFFFF) + (ulong)(DateTime.Now.Millisecond % 8));
                     return 0;
                 case "CalibrationNextStep":
                     if (!waiting)
@@ -684,6 +671,28 @@ namespace MsxeStandIn
             if (list.FirstChild is XmlElement array && (array.HasAttribute("href") || array.FirstChild is XmlElement))
                 list = Resolve(array);
             return list.ChildNodes.OfType<XmlElement>().Select(i => ulong.Parse(i.InnerText)).ToArray();
+        }
+
+        /// <summary>The text of a parameter of the call; null when it is not sent.</summary>
+        static string Parameter(XmlElement call, string name)
+        {
+            return call.SelectSingleNode(name)?.InnerText;
+        }
+
+        static ulong Number(XmlElement call, string name)
+        {
+            return ulong.Parse(Parameter(call, name));
+        }
+
+        static double Real(XmlElement call, string name)
+        {
+            return double.Parse(Parameter(call, name), System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>Writes an out parameter with its XML schema type.</summary>
+        static void Result(StringBuilder results, string name, string type, object value)
+        {
+            results.Append("<" + name + " xsi:type=\"xsd:" + type + "\">" + Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture) + "</" + name + ">");
         }
 
         /// <summary>The text of a parameter sent as an array of byte items ending with 0.</summary>
