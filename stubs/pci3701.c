@@ -455,7 +455,7 @@ int i_PCI3701_CalibrationGetCurrentStatus(handle_t *handle, uint32_t *status, ui
         values[0] = 30000 + (poll % 100);
         values[1] = 65535 - values[0] - error;
     } else if ((step >= 7 && step <= 11) || (step >= 16 && step <= 18) || step == CAL_REACH_0) {
-        values[0] = 32768 + (uint32_t)(100 * sin(poll / 5.0));
+        values[0] = (uint32_t)(32768 + 100 * sin(poll / 5.0));
     } else if (step == CAL_ERROR) {
         values[0] = 1;
         values[1] = 4;

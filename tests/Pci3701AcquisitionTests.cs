@@ -29,8 +29,10 @@ namespace VellaVex.Tests
             Form form = OpenMonitoring();
             try
             {
+                string[] row = null;
                 WithDialogs(() => Get<Button>(form, "configureButton").PerformClick(), d =>
                 {
+                    row = Get<ListView>(d, "transducerSelection").Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text).ToArray();
                     Get<ListView>(d, "transducerSelection").Items[0].Selected = true;
                     CheckedListBox channels = Get<CheckedListBox>(d, "channelSelectionList");
                     channels.SetItemChecked(0, true);
@@ -38,6 +40,9 @@ namespace VellaVex.Tests
                     Get<Button>(d, "okButton").PerformClick();
                     return true;
                 });
+                // Index, name, type, calibrated.
+                Assert.Equal(4, row.Length);
+                Assert.Equal("LVDT", row[2]);
                 Get<Button>(form, "startButton").PerformClick();
                 ListView list = Get<ListView>(form, "valueListView");
                 Assert.Equal(new[] { "1", "3" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
@@ -99,6 +104,9 @@ namespace VellaVex.Tests
             {
                 Label value = Get<Label>(form, "currentValueLabel");
                 Assert.True(WaitFor(() => value.Text.EndsWith(" V")));
+                // Around the null position the value swings below and above 0 mm.
+                Assert.True(WaitFor(() => value.Text.StartsWith("-")), value.Text);
+                Assert.True(WaitFor(() => value.Text.EndsWith(" mm") && !value.Text.StartsWith("-")), value.Text);
                 Next(form, "Put the transducer of channel 1 at position 0 mm");
                 Assert.EndsWith(" mm", value.Text);
                 Next(form, "Put the transducer of channel 1 at position " + Get<NumericUpDown>(form, "calibrationPositionNumericUpDown").Value + " mm");
@@ -116,6 +124,9 @@ namespace VellaVex.Tests
             try
             {
                 Assert.True(WaitFor(() => Get<Button>(form, "nextStepButton").Visible));
+                // While it runs, closing is refused.
+                Assert.Contains(WithDialogs(form.Close), d => d.Contains("Stop the calibration before closing."));
+                Assert.True(form.Visible);
                 Get<Button>(form, "stopButton").PerformClick();
                 Assert.True(WaitFor(() => Get<Button>(form, "startButton").Enabled));
                 Assert.False(Get<Button>(form, "stopButton").Enabled);

@@ -108,6 +108,8 @@ namespace VellaVex.Tests
                     return true;
                 });
                 Assert.Contains(details, d => d.StartsWith("Transducer details"));
+                // Saved: closing asks nothing.
+                Assert.Empty(WithDialogs(form.Close));
             }
             finally
             {
@@ -193,19 +195,35 @@ namespace VellaVex.Tests
         }
 
         [Fact]
-        public void FirmwareUpdateFlashesTheNewVersion()
+        public void FirmwareUpdateFlashesTheNewVersionAndTheHostRescans()
         {
-            Form form = OpenFirmwareUpdate();
-            string before = Get<TextBox>(form, "currentFwVersionTextBox").Text;
-            Assert.Equal(4, before.Length);
-            string next = before == "1.06" ? "1.07" : "1.06";
-            var dialogs = Update(form, Image(next, 3000));
-            Assert.Contains(dialogs, d => d.Contains("The firmware is updated."));
-            Assert.Equal(DialogResult.OK, form.DialogResult);
-            form.Close();
-            form = OpenFirmwareUpdate();
-            Assert.Equal(next, Get<TextBox>(form, "currentFwVersionTextBox").Text);
-            form.Close();
+            global::VellaVex.VellaVex host = StartHost();
+            try
+            {
+                string next = null;
+                TreeNode scanned = Get<TreeView>(host, "devicesExplorationMenu").Nodes[0];
+                var dialogs = RunFromHost(host, "PCI-3701-8", "WF_PCI3701_FirmwareUpdate.dll", form =>
+                {
+                    if (form.GetType().Name != "Form1") return false;
+                    string before = Get<TextBox>(form, "currentFwVersionTextBox").Text;
+                    Assert.Equal(4, before.Length);
+                    next = before == "1.06" ? "1.07" : "1.06";
+                    string file = Path.Combine(Path.GetTempPath(), "vellavex-firmware.rbf");
+                    File.WriteAllBytes(file, Image(next, 3000));
+                    form.GetType().GetField("selectedFirmwareFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(form, file);
+                    Get<Button>(form, "updateButton").Enabled = true;
+                    Get<Button>(form, "updateButton").PerformClick();
+                    return true;
+                });
+                // The window closes by itself after the update and the host scans again.
+                Assert.Contains(dialogs, d => d.Contains("The firmware is updated."));
+                Assert.DoesNotContain(dialogs, d => d.Contains("cannot be stopped"));
+                Assert.NotSame(scanned, Get<TreeView>(host, "devicesExplorationMenu").Nodes[0]);
+                Form again = OpenFirmwareUpdate();
+                Assert.Equal(next, Get<TextBox>(again, "currentFwVersionTextBox").Text);
+                again.Close();
+            }
+            finally { host.Close(); }
         }
 
         [Fact]

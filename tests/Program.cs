@@ -141,6 +141,25 @@ namespace VellaVex.Tests
         }
 
         /// <summary>
+        /// Selects the device's node in the host and clicks its function's button as a user does: the
+        /// host builds the plug-in's window and shows it modal. <paramref name="answer"/> works that
+        /// window and the dialogs it opens, as in WithDialogs; returns once the window is closed.
+        /// </summary>
+        public static List<string> RunFromHost(global::VellaVex.VellaVex host, string node, string dll, Func<Form, bool> answer)
+        {
+            TreeView tree = Get<TreeView>(host, "devicesExplorationMenu");
+            tree.SelectedNode = tree.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => n.Text.StartsWith(node));
+            Button button = Get<Panel>(host, "actionButtonPanel").Controls.Find(dll, true).OfType<Button>().First(b => b.Text != "");
+            // A window that does not close within a minute is disposed, and the test fails.
+            bool late = false;
+            Timer limit = new Timer { Interval = 60000 };
+            limit.Tick += delegate { late = true; Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "Form1").ToList().ForEach(f => f.Dispose()); };
+            limit.Start();
+            try { return WithDialogs(button.PerformClick, answer); }
+            finally { limit.Dispose(); Assert.False(late, dll + " was still open after a minute."); }
+        }
+
+        /// <summary>
         /// Starts the MSX-E stand-in playing these systems ("ip;type;serial;firmware" each) and points
         /// the AdScan stand-in's probe at their addresses.
         /// </summary>

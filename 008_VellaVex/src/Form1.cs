@@ -434,10 +434,10 @@ namespace VellaVex
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
             // If running, prevent closing
-            if (bgWorker != null)
+            if (displayCalibrationTimer.Enabled)
             {
-                // Closing is cancelled whenever bgWorker is set. The user is told to stop the
-                // calibration first.
+                // Closing is cancelled while the calibration is followed. The user is told to stop
+                // the calibration first.
                 e.Cancel = true;
                 libCommonFunctions.JalvaVia messageBox = new libCommonFunctions.JalvaVia(
                         translation.GetTranslatedText(device, lang, "Title"), translation.GetTranslatedText(device, lang, "stopBeforeClosing"),

@@ -8,7 +8,7 @@ namespace libCommonFunctions
 {
     /// <summary>
     /// In-memory list of transducer records loaded from an XML file. Changed tracks edits made
-    /// through AddTransducer, RemoveTransducer and EditTransducer since loading.
+    /// through AddTransducer, RemoveTransducer and EditTransducer since loading or the last save.
     /// </summary>
     public class FileDatabase
     {
@@ -307,6 +307,7 @@ namespace libCommonFunctions
             }
 
             output.Close();
+            changed = false;
 
             // Returns 0 on success and -1 on any open or write error.
             return 0;

@@ -97,8 +97,8 @@ namespace VellaVex
 		private void Form1_FormClosing (object sender, FormClosingEventArgs e)
 		{
 			// Closing is refused while the update thread is alive, unless an abort has already set
-			// exceptionOccured.
-			if (updateFirmwareThread != null
+			// exceptionOccured or the update thread itself closes the window at its end.
+			if (updateFirmwareThread != null && updateFirmwareThread != Thread.CurrentThread
 			    && updateFirmwareThread.ThreadState != System.Threading.ThreadState.Stopped && !exceptionOccured) {
 				e.Cancel = true;
 				var message = translation.GetTranslatedText (device, lang, "CanNotBreak");

@@ -342,10 +342,11 @@ namespace VellaVex
             // it raises SelectedIndexChanged, so OK works without a new click.
             for (int i = 0; i < this.boardDatabase.Count; i++)
             {
-                string[] arr = new string[3];
+                string[] arr = new string[4];
                 arr[0] = this.boardDatabase[i].Index.ToString();
                 arr[1] = this.boardDatabase[i].Name;
-                arr[2] = (this.boardDatabase[i].CalibrationState == 1 ? this.translation.GetTranslatedText(this.deviceInformations, this.lang, "yes") : this.translation.GetTranslatedText(this.deviceInformations, this.lang, "no"));
+                arr[2] = this.adDatabase.GetTransducerTypeByIndex(this.boardDatabase[i].Index) ?? this.customerDatabase.GetTransducerTypeByIndex(this.boardDatabase[i].Index) ?? "Unknown";
+                arr[3] = (this.boardDatabase[i].CalibrationState == 1 ? this.translation.GetTranslatedText(this.deviceInformations, this.lang, "yes") : this.translation.GetTranslatedText(this.deviceInformations, this.lang, "no"));
                 ListViewItem item1 = new ListViewItem(arr);
                 this.transducerSelection.Items.Add(item1);
 
