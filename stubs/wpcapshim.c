@@ -1,10 +1,56 @@
-/* Shim for the one WinPcap function of "wpcap.dll" that Debian's libpcap lacks: pcap_open, the
- * remote-capable open, here opening a local device (flag bit 0: promiscuous) with pcap_open_live.
- * Every other wpcap function NetPcap calls is served by libpcap itself (NetPcap.dll.config). */
+/* Shim for the WinPcap functions of "wpcap.dll" that Debian's libpcap lacks or serves otherwise:
+ * pcap_open, the remote-capable open, here opening a local device (flag bit 0: promiscuous) with
+ * pcap_open_live; and pcap_next_ex with WinPcap's read timeout, which gives 0 once the timeout has
+ * passed with no frame (libpcap on Linux starts that timer only when a frame arrives). Every other
+ * wpcap function NetPcap calls is served by libpcap itself (NetPcap.dll.config). */
+#include <poll.h>
+#include <time.h>
+
 typedef struct pcap pcap_t;
 extern pcap_t *pcap_open_live(const char *device, int snaplen, int promiscuous, int timeout, char *errbuf);
+extern int pcap_setnonblock(pcap_t *handle, int nonblock, char *errbuf);
+extern int pcap_get_selectable_fd(pcap_t *handle);
+extern int pcap_next_ex(pcap_t *handle, void **header, const unsigned char **data);
+
+/* The read timeout of the handles pcap_open gave last (a closed handle's slot is taken again). */
+static struct { pcap_t *handle; int timeout; } opened[64];
+static unsigned next_slot;
+
+static int slot(pcap_t *handle)
+{
+    for (int i = 0; i < 64; i++)
+        if (opened[i].handle == handle)
+            return i;
+    return -1;
+}
 
 pcap_t *pcap_open(const char *source, int snaplen, int flags, int read_timeout, void *auth, char *errbuf)
 {
-    return pcap_open_live(source, snaplen, flags & 1, read_timeout, errbuf);
+    pcap_t *handle = pcap_open_live(source, snaplen, flags & 1, read_timeout, errbuf);
+    if (handle != NULL) {
+        int i = slot(handle) >= 0 ? slot(handle) : (int)(next_slot++ % 64);
+        opened[i].handle = handle;
+        opened[i].timeout = read_timeout;
+        pcap_setnonblock(handle, 1, errbuf);
+    }
+    return handle;
+}
+
+static long now_ms(void)
+{
+    struct timespec now;
+    clock_gettime(CLOCK_MONOTONIC, &now);
+    return now.tv_sec * 1000L + now.tv_nsec / 1000000;
+}
+
+int wpcap_next_ex(pcap_t *handle, void **header, const unsigned char **data)
+{
+    int i = slot(handle), timeout = i >= 0 ? opened[i].timeout : -1, result;
+    long end = now_ms() + timeout;
+    /* A handle not opened non-blocking by pcap_open waits in libpcap itself. */
+    while ((result = pcap_next_ex(handle, header, data)) == 0 && timeout >= 0 && now_ms() < end) {
+        struct pollfd ready = { pcap_get_selectable_fd(handle), POLLIN, 0 };
+        poll(&ready, 1, (int)(end - now_ms()));
+    }
+    return result;
 }

@@ -77,5 +77,22 @@ namespace VellaVex.Tests
             Assert.Equal("HB 5mm", reloaded.GetTransducerNameByIndex(7));
             Assert.Equal(10000UL, reloaded.Records[0].Frequency);
         }
+
+        [Fact]
+        public void LogFileNamesTheTypesOfItsEntries()
+        {
+            string path = Get<string>(Logger.Instance, "logFilePath");
+            long start = new FileInfo(path).Length;
+            DetachClosedHosts();
+            // Entries are written by tens: the ones after the warning and the error push them out.
+            Logger.Instance.AddLog("entry", "", LoggerLog.LogType.Warning);
+            Logger.Instance.AddLog("entry", "", LoggerLog.LogType.error);
+            for (int i = 0; i < 11; i++) Logger.Instance.AddLog("entry", "", LoggerLog.LogType.info);
+            string written = File.ReadAllText(path).Substring((int)start);
+            Assert.Contains("NORMAL\t", written);
+            Assert.Contains("WARNING\t", written);
+            Assert.Contains("ERROR\t", written);
+            Assert.DoesNotContain("success", written);
+        }
     }
 }

@@ -46,7 +46,8 @@ namespace VellaVex.Tests
         public void ManualListAddsEditsChecksAndDeletesSystems()
         {
             WriteManualList();
-            using (var msxe = StartMsxe("127.0.0.22;MSX-E3711-HB-4;A-D 100221;1.4.0"))
+            // The system names itself MSX-E3711-4, shown as MSX-E3711-HB-4.
+            using (var msxe = StartMsxe("127.0.0.22;MSX-E3711-HB-4;A-D 100221;1.4.0;MODULETYPE=MSX-E3711-4"))
             {
                 Form tool = OpenFunction("Tools", "Manual MSX-E", "WF_ManualMSXE.dll");
                 tool.Show();
@@ -101,17 +102,19 @@ namespace VellaVex.Tests
         [Fact]
         public void ScanListsTheManualSystemsThatAnswerWithTheirType()
         {
-            WriteManualList("MSX-E3711-HB-4;100231;127.0.0.31;bench", "MSX-E3701-HB-8;100232;127.0.0.32;wrong", "MSX-E3311;100233;127.0.0.33;off");
+            WriteManualList("MSX-E3711-HB-4;100231;127.0.0.31;bench", "MSX-E3701-HB-8;100232;127.0.0.32;wrong", "MSX-E3311;100233;127.0.0.33;off",
+                "MSX-E3701-HB-8;100234;127.0.0.34;line", "MSX-E3121-6-4;100235;127.0.0.35;outputs");
             List<string> logged = new List<string>();
-            using (var msxe = StartMsxe("127.0.0.31;MSX-E3711-HB-4;A-D 100231;1.4.0", "127.0.0.32;MSX-E3311;A-D 100232;1.2.0"))
+            using (var msxe = StartMsxe(Shipped("MSX-E3711-HB-4", "127.0.0.31"), "127.0.0.32;MSX-E3311;A-D 100232;1.2.0",
+                Shipped("MSX-E3701-HB-8", "127.0.0.34"), Shipped("MSX-E3121-6-4", "127.0.0.35")))
             {
                 try
                 {
                     DetachClosedHosts();
                     Logger.Instance.newLog += (sender, log) => logged.Add(log.message);
                     ArrayList manual = (ArrayList)new Model().GetAllDevicesConnected()["MSX-E manual"];
-                    var found = ((List<string[]>)manual.Cast<object>().Single()).ToDictionary(p => p[0], p => p[1]);
-                    Assert.Equal("MSX-E3711-HB-4", found["name"]);
+                    Assert.Equal(new[] { "MSX-E3711-HB-4", "MSX-E3701-HB-8", "MSX-E3121-6-4" }, manual.Cast<List<string[]>>().Select(d => d.First(p => p[0] == "name")[1]));
+                    var found = ((List<string[]>)manual[0]).ToDictionary(p => p[0], p => p[1]);
                     Assert.Equal("127.0.0.31", found["ip"]);
                     Assert.Equal("y", found["manual"]);
                     Assert.Contains("MSX-E3701-HB-8 (127.0.0.32) is a MSX-E3311.", logged);

@@ -106,7 +106,7 @@ namespace VellaVex.Tests
         [Fact]
         public void Msxe370xCalibrationOfOneTransducerRunsToTheEnd()
         {
-            using (var msxe = StartMsxe("127.0.0.67;MSX-E3701-HB-8;A-D 100671;1.4.0;TRANSDUCER_MIX=110"))
+            using (var msxe = StartMsxe("127.0.0.67;MSX-E3701-HB-8;A-D 100671;1.4.0;TRANSDUCER_MIX=110,MODULETYPE=MSX-E3701-8"))
             {
                 try
                 {
@@ -134,6 +134,23 @@ namespace VellaVex.Tests
                 finally { msxe.Kill(); }
             }
         }
+        [Fact]
+        public void Msxe370xCalibrationOpensOnASystemWithoutAMixSetting()
+        {
+            using (var msxe = StartMsxe("127.0.0.69;MSX-E3701-HB-8;A-D 100691;1.4.0"))
+            {
+                try
+                {
+                    Form form = OpenFunction("MSX-E", "MSX-E3701-HB-8", "WF_MSXE370x_Calibration.dll");
+                    WithDialogs(form.Show);
+                    Assert.True(form.Visible);
+                    Assert.Equal(8, Get<ComboBox>(form, "selected_channel").Items.Count);
+                    form.Close();
+                }
+                finally { msxe.Kill(); }
+            }
+        }
+
         /// <summary>
         /// Assigns the listed transducers (combo items) to the first channels in the channel dialog, and
         /// returns the items its Get Current Config then shows, when asked to.
@@ -172,7 +189,8 @@ namespace VellaVex.Tests
                     Form form = OpenFunction("MSX-E", "MSX-E3701-HB-8", "WF_MSXE370x_Calibration.dll");
                     form.Show();
                     Assert.True(Get<Control>(form, "New_config").Visible);
-                    WithDialogs(() => Get<Button>(form, "Select_transducers").PerformClick(), Pick(0, 1));
+                    var selection = WithDialogs(() => Get<Button>(form, "Select_transducers").PerformClick(), Pick(0, 1));
+                    Assert.Contains("|Choose the transducers of the channels.", selection.Single());
                     // Channel 1 gets "HB 1mm", channel 2 "HB 2mm", the one calibrated first (largest range x sensitivity).
                     WithDialogs(() => Get<Button>(form, "Input_channels").PerformClick(), Assign(new[] { 2, 1 }, null));
                     Assert.Equal(2, Get<ComboBox>(form, "Transducer_listbox").Items.Count);
@@ -203,7 +221,12 @@ namespace VellaVex.Tests
                 {
                     Form form = OpenFunction("MSX-E", "MSX-E3711-HB-4", "WF_MSXE3711_Calibration.dll");
                     form.Show();
-                    WithDialogs(() => Get<Button>(form, "selectButton").PerformClick(), Pick(0));
+                    var selection = WithDialogs(() => Get<Button>(form, "selectButton").PerformClick(), Pick(0));
+                    Assert.StartsWith("Transducer selection|", selection.Single());
+                    Assert.Contains("|Cancel", selection.Single());
+                    var details = WithDialogs(() => Get<Button>(form, "displayInfoButton").PerformClick(), d => { d.Close(); return true; });
+                    Assert.StartsWith("Transducer details|", details.Single());
+                    Assert.Contains("|Identifier", details.Single());
                     foreach (string position in new[] { "2.5", "x" })
                     {
                         Get<TextBox>(form, "selected_position").Text = position;
@@ -224,14 +247,15 @@ namespace VellaVex.Tests
             database.AddTransducer(new Transducer(1, "HB 2mm", 0, (ulong)TransducerType.HB, 5000, 350, 1.0, 73.0, 2.0));
             database.AddTransducer(new Transducer(2, "HB 13kHz", 0, (ulong)TransducerType.HB, 13000, 350, 1.0, 73.0, 2.0));
             var device = new System.Collections.Hashtable { { "current directory", Folder }, { "dll name", "WF_MSXE370x_Calibration.dll" } };
-            TransducerSelectionForm selection = new TransducerSelectionForm(device, new System.Collections.Hashtable(), new libCommonFunctions.Translation(), database);
-            bool errorShown = false;
+            var translation = new libCommonFunctions.Translation();
+            TransducerSelectionForm selection = new TransducerSelectionForm(device, translation.LoadLanguages(device), translation, database);
+            string error = null;
             WithDialogs(() => selection.ShowDialog(), dialog =>
             {
-                if (dialog is Error_form) { errorShown = true; dialog.Close(); selection.Close(); return true; }
+                if (dialog is Error_form) { error = dialog.Controls[1].Text; dialog.Close(); selection.Close(); return true; }
                 return Pick(0, 1)(dialog);
             });
-            Assert.True(errorShown);
+            Assert.Equal("These transducers differ from the first one chosen:", error);
             Assert.NotEqual(DialogResult.OK, selection.DialogResult);
         }
     }

@@ -54,10 +54,50 @@ namespace VellaVex.Tests
                     Assert.True(Get<Button>(form, "startButton").Enabled);
                     Assert.Empty(Values(form));
 
-                    // Leaving while it runs asks to stop it.
+                    // Leaving while it runs asks to stop it; the window's stream and timer end either way.
                     Get<Button>(form, "startButton").PerformClick();
-                    var asked = WithDialogs(form.Close, d => Click(d, "Yes"));
+                    object client = Get<object>(form, "client");
+                    var asked = WithDialogs(form.Close, d => Click(d, "No"));
                     Assert.Contains(asked, d => d.Contains("The acquisition is still running. Stop it before leaving?"));
+                    Assert.True(WaitFor(() => !Get<System.ComponentModel.BackgroundWorker>(client, "worker").IsBusy));
+                    Assert.False(Get<Timer>(form, "updateTimer").Enabled);
+
+                    // A second window of the run stops what the first left running; its stream ends
+                    // when the system goes away.
+                    form = OpenFunction("MSX-E", "MSX-E3711-HB-4", "WF_MSXE3711_Monitoring.dll");
+                    WithDialogs(form.Show, d => Click(d, "Yes"));
+                    WithDialogs(() => Get<Button>(form, "configureButton").PerformClick(), Configure(1, 3));
+                    Get<Button>(form, "startButton").PerformClick();
+                    Assert.True(WaitFor(() => Values(form).All(v => v != "0 mm")));
+                    client = Get<object>(form, "client");
+                    msxe.Kill();
+                    Assert.True(WaitFor(() => !Get<System.ComponentModel.BackgroundWorker>(client, "worker").IsBusy));
+                    WithDialogs(form.Close);
+                }
+                finally { if (!msxe.HasExited) msxe.Kill(); }
+            }
+        }
+
+        [Fact]
+        public void Msxe37xxMonitoringRunsOnThe3701()
+        {
+            using (var msxe = StartMsxe(Shipped("MSX-E3701-HB-8", "127.0.0.80")))
+            {
+                try
+                {
+                    Form form = OpenFunction("MSX-E", "MSX-E3701-HB-8", "WF_MSXE3711_Monitoring.dll");
+                    form.Show();
+                    int channels = 0;
+                    WithDialogs(() => Get<Button>(form, "configureButton").PerformClick(), dialog =>
+                    {
+                        if (dialog.GetType().Name == "Config37xxForm") channels = Get<CheckedListBox>(dialog, "channelSelectionList").Items.Count;
+                        return Configure(0, 5)(dialog);
+                    });
+                    Assert.Equal(8, channels);
+                    Get<Button>(form, "startButton").PerformClick();
+                    Assert.True(WaitFor(() => Values(form).Length == 2 && Values(form).All(v => v.EndsWith(" mm") && v != "0 mm")));
+                    Get<Button>(form, "stopButton").PerformClick();
+                    form.Close();
                 }
                 finally { msxe.Kill(); }
             }
@@ -133,6 +173,45 @@ namespace VellaVex.Tests
                 form.Close();
             }
             finally { if (!msxe.HasExited) msxe.Kill(); }
+        }
+
+        [Fact]
+        public void EveryMonitorWindowOfARunShowsValuesAndClosingStopsTheAcquisition()
+        {
+            var msxe = StartMsxe("127.0.0.79;MSX-E3311;A-D 100791;1.2.0;CHANNELS=2/2/2/2");
+            global::VellaVex.VellaVex host = StartHost();
+            try
+            {
+                bool[] shown = new bool[2];
+                for (int run = 0; run < 2; run++)
+                    RunFromHost(host, "MSX-E3311", "WF_MSXExxxx_Monitoring.dll", form =>
+                    {
+                        if (form.GetType().Name != "Form1") return false;
+                        WithDialogs(() => Get<Button>(form, "configurationButton").PerformClick(), Acquire("50", true, 0, 1));
+                        Get<Button>(form, "startButton").PerformClick();
+                        ListView list = Get<ListView>(form, "valueListView");
+                        shown[run] = WaitFor(() => list.Items.Count == 2 && list.Items[0].SubItems[1].Text != "");
+                        // The first window is stopped before closing, the second closed while acquiring.
+                        if (run == 0)
+                        {
+                            Get<Button>(form, "stopButton").PerformClick();
+                            WaitFor(() => Get<Button>(form, "startButton").Enabled);
+                        }
+                        form.Close();
+                        return true;
+                    });
+                Assert.Equal(new[] { true, true }, shown);
+                using (var stream = new System.Net.Sockets.TcpClient("127.0.0.79", 8989))
+                {
+                    stream.ReceiveTimeout = 1000;
+                    Assert.Throws<System.IO.IOException>(() => stream.GetStream().Read(new byte[4], 0, 4));
+                }
+            }
+            finally
+            {
+                host.Close();
+                msxe.Kill();
+            }
         }
     }
 }

@@ -11,6 +11,30 @@ namespace VellaVex.Tests
     /// </summary>
     public class MsxeOutputTests
     {
+        /// <summary>
+        /// Opens the function from the host, works its window and closes it; then whether anything
+        /// still asks the system, or tells of a failure to ask it.
+        /// </summary>
+        static bool StillAskedAfterClosingFromHost(System.Diagnostics.Process msxe, string ip, string node, string dll, System.Action<Form> work)
+        {
+            global::VellaVex.VellaVex host = StartHost();
+            try
+            {
+                RunFromHost(host, node, dll, window =>
+                {
+                    if (window.GetType().Name != "Form1") return false;
+                    WaitFor(() => false, 500);
+                    work(window);
+                    window.Close();
+                    return true;
+                });
+                bool asked = false;
+                var told = WithDialogs(() => asked = AskedAfter(msxe, ip));
+                return asked || told.Count > 0;
+            }
+            finally { host.Close(); }
+        }
+
         static void Write(Form form, int value)
         {
             Get<TrackBar>(form, "valueTrackBar").Value = value;
@@ -20,10 +44,10 @@ namespace VellaVex.Tests
         [Fact]
         public void AnalogOutputFollowsTheSliderAtOnceOrAtTheSoftwareTrigger()
         {
-            var msxe = StartMsxe("127.0.0.75;MSX-E3121-AO;A-D 100751;1.1.0;OUTPUTS=2");
+            var msxe = StartMsxe("127.0.0.75;MSX-E3121-6-4;A-D 100751;1.1.0;OUTPUTS=2");
             try
             {
-                Form form = OpenFunction("MSX-E", "MSX-E3121", "WF_MSXExxxx_WriteAnalogOutputs.dll");
+                Form form = OpenFunction("MSX-E", "MSX-E3121-6-4", "WF_MSXExxxx_WriteAnalogOutputs.dll");
                 form.Show();
                 ComboBox channels = Get<ComboBox>(form, "channelIndexComboBox");
                 Assert.Equal(2, channels.Items.Count);
@@ -42,9 +66,9 @@ namespace VellaVex.Tests
                 Get<Button>(form, "triggerOutputsButton").PerformClick();
                 Assert.True(WaitFor(() => live.Text == "16383"));
                 form.Close();
-                WaitFor(() => false, 500);
+                Assert.False(StillAskedAfterClosingFromHost(msxe, "127.0.0.75", "MSX-E3121-6-4", "WF_MSXExxxx_WriteAnalogOutputs.dll", window => { }));
             }
-            finally { msxe.Kill(); }
+            finally { if (!msxe.HasExited) msxe.Kill(); }
         }
         [Fact]
         public void PressureMonitoringShowsTheCheckedChannelsWithTheirSensibilityAndOffset()
@@ -76,8 +100,14 @@ namespace VellaVex.Tests
                 form.Close();
                 var system = new MSXExxxxWeb.MSXExxxx { Url = "http://127.0.0.76:5555" };
                 Assert.NotEqual(0, system.AcquisitionAutoRefreshGetValues(0, out ulong low, out ulong high, out ulong counter, out double[] values).iReturnValue);
+                Assert.False(StillAskedAfterClosingFromHost(msxe, "127.0.0.76", "MSX-E3311", "WF_MSXE3311_PressureMonitoring.dll", window =>
+                {
+                    Get<CheckBox[]>(window, "channels_selection")[0].Checked = true;
+                    Get<Button>(window, "start_button").PerformClick();
+                    WaitFor(() => false, 500);
+                }));
             }
-            finally { msxe.Kill(); }
+            finally { if (!msxe.HasExited) msxe.Kill(); }
         }
         [Fact]
         public void Msxe30x1MonitoringShowsTheVoltsOfTheCheckedChannels()

@@ -22,14 +22,14 @@ namespace VellaVex.Tests
         [Fact]
         public void ScanListsEveryAnsweringSystemWithItsInformation()
         {
-            using (var msxe = StartMsxe("127.0.0.12;MSX-E3711-HB-4;A-D 100201;1.4.0", "127.0.0.13;MSX-E3121-AO;A-D 100501;1.1.0"))
+            using (var msxe = StartMsxe("127.0.0.12;MSX-E3711-HB-4;A-D 100201;1.4.0", "127.0.0.13;MSX-E3121-6-4;A-D 100501;1.1.0"))
             {
                 try
                 {
                     ArrayList systems = ScanMsxe();
                     Assert.Equal(2, systems.Count);
                     var first = ((List<string[]>)systems[0]).ToDictionary(p => p[0], p => p[1]);
-                    Assert.Equal("MSX-E3121", first["name"]);
+                    Assert.Equal("MSX-E3121-6-4", first["name"]);
                     var second = ((List<string[]>)systems[1]).ToDictionary(p => p[0], p => p[1]);
                     Assert.Equal("MSX-E3711-HB-4", second["name"]);
                     Assert.Equal("A-D 100201", second["serial"]);

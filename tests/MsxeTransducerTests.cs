@@ -36,6 +36,8 @@ namespace VellaVex.Tests
                     var rows = Get<ListView>(form, "secondary_status").Items.Cast<ListViewItem>()
                         .Select(i => string.Join("/", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))).ToArray();
                     Assert.Equal(new[] { "1/OK/OK", "2//X", "3/X/", "4/OK/OK" }, rows);
+                    Assert.Contains("Test of the secondary lines\r\nOpen line detected", Get<TextBox>(form, "log_box").Text);
+                    Assert.DoesNotContain("%", Get<TextBox>(form, "log_box").Text);
                     form.Close();
                 }
                 finally { msxe.Kill(); }
@@ -45,7 +47,7 @@ namespace VellaVex.Tests
         [Fact]
         public void DiagnosticFindsAPrimaryShortCircuitThatRearmClears()
         {
-            using (var msxe = StartMsxe("127.0.0.62;MSX-E3701-HB-8;A-D 100621;1.4.0;primary"))
+            using (var msxe = StartMsxe("127.0.0.62;MSX-E3701-HB-8;A-D 100621;1.4.0;primary,MODULETYPE=MSX-E3701-8"))
             {
                 try
                 {

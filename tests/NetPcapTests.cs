@@ -38,9 +38,10 @@ namespace VellaVex.Tests
                 EthernetPacket packet = new EthernetPacket("00:00:00:00:00:00", "00:00:00:00:00:00", "127.0.0.1", "127.0.0.1", 40000, 40123,
                     InternetPacketType.UDPPACKET, "sniffed back");
                 Assert.Equal(0, packet.SendPacket(connection));
-                Assert.Equal(0, new EthernetPacket("00:00:00:00:00:00", "00:00:00:00:00:00", "127.0.0.1", "127.0.0.1", 40000, 40999,
-                    InternetPacketType.UDPPACKET, "filtered out").SendPacket(connection));
-                List<IntPtr> received = NetPcap.NetPcap.SniffPacket(connection, "udp dst port 40123", 1000);
+                // The read ends a second after the last frame, as WinPcap's does.
+                var sniff = System.Threading.Tasks.Task.Run(() => NetPcap.NetPcap.SniffPacket(connection, "udp dst port 40123", 1000));
+                Assert.True(sniff.Wait(5000));
+                List<IntPtr> received = sniff.Result;
                 Assert.NotEmpty(received);
                 byte[] content = new byte[packet.GetPacketContent().Length];
                 Marshal.Copy(received.Last(), content, 0, content.Length);

@@ -80,6 +80,11 @@ namespace VellaVex.Tests
             File.Delete(file);
             try
             {
+                // Each quartz box has its name on its left.
+                Func<string, string> beside = box => Get<Control>(maker, box).Parent.Controls.OfType<Label>().Where(l => l.Right <= Get<Control>(maker, box).Left)
+                    .OrderBy(l => Math.Abs(l.Top - Get<Control>(maker, box).Top)).First().Text;
+                Assert.Equal("Quartz minimum", beside("fm_freq_min"));
+                Assert.Equal("Quartz maximum", beside("fm_freq_max"));
                 FillFm(maker, "XY", 1, "A test function");
                 WithDialogs(() => Call(maker, "create_file_Click", maker, EventArgs.Empty), d => AnswerFileDialog(d, file));
                 byte[] content = File.ReadAllBytes(file);

@@ -35,6 +35,16 @@ namespace VellaVex.Tests
             return Get<DataGridView>(editor, "fieldsGrid").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == field);
         }
 
+        /// <summary>Types the text into the field's value cell as a user does, and leaves the cell.</summary>
+        static void Type(Form editor, string field, string text)
+        {
+            DataGridView grid = Get<DataGridView>(editor, "fieldsGrid");
+            grid.CurrentCell = Row(editor, field).Cells[1];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.EndEdit();
+        }
+
         [Theory]
         [InlineData("PCI-1712", "WF_PCI1712_EepromEditor.dll")]
         [InlineData("APCIe-1711", "WF_APCIe1711_EepromEditor.dll")]
@@ -44,8 +54,8 @@ namespace VellaVex.Tests
             editor.Show();
             string quartz = Row(editor, "quartz_frequency").Cells[1].Value.ToString();
             string next = quartz == "40000000" ? "33000000" : "40000000";
-            Row(editor, "quartz_frequency").Cells[1].Value = next;
-            Row(editor, "FM2 port 3 speed").Cells[1].Value = "1000000";
+            Type(editor, "quartz_frequency", next);
+            Type(editor, "FM2 port 3 speed", "1000000");
             var written = WithDialogs(() => Get<Button>(editor, "writeButton").PerformClick());
             Assert.Contains(written, d => d.Contains("The EEPROM is written."));
             editor.Close();
@@ -54,9 +64,15 @@ namespace VellaVex.Tests
             editor.Show();
             Assert.Equal(next, Row(editor, "quartz_frequency").Cells[1].Value.ToString());
             Assert.Equal("1000000", Row(editor, "FM2 port 3 speed").Cells[1].Value.ToString());
-            Row(editor, "slave_count").Cells[1].Value = "300";
-            var refused = WithDialogs(() => Get<Button>(editor, "writeButton").PerformClick());
-            Assert.Contains(refused, d => d.Contains("This value does not fit the field."));
+            foreach (var wrong in new[] { new[] { "slave_count", "300" }, new[] { "BOMRevision", "abc" }, new[] { "io_voltage_1", "70000" } })
+            {
+                string kept = Row(editor, wrong[0]).Cells[1].Value.ToString();
+                Type(editor, wrong[0], wrong[1]);
+                var refused = WithDialogs(() => Get<Button>(editor, "writeButton").PerformClick());
+                Assert.Contains(refused, d => d.Contains("This value does not fit the field."));
+                Assert.DoesNotContain(refused, d => d.Contains("The EEPROM is written."));
+                Type(editor, wrong[0], kept);
+            }
             editor.Close();
         }
 

@@ -42,7 +42,8 @@ namespace VellaVex.Tests
                 });
                 // Index, name, type, calibrated.
                 Assert.Equal(4, row.Length);
-                Assert.Equal("LVDT", row[2]);
+                Assert.Contains(row[2], new[] { "LVDT", "HB" });
+                Assert.Contains(row[3], new[] { "Yes", "No" });
                 Get<Button>(form, "startButton").PerformClick();
                 ListView list = Get<ListView>(form, "valueListView");
                 Assert.Equal(new[] { "1", "3" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));

@@ -177,6 +177,28 @@ namespace VellaVex.Tests
             return process;
         }
 
+        /// <summary>The stand-in's shipped setting of the system of this type, moved to this address.</summary>
+        public static string Shipped(string type, string ip)
+        {
+            string line = File.ReadLines(Folder + "../stubs/systems.conf").First(l => l.Contains(";" + type + ";"));
+            return ip + line.Substring(line.IndexOf(';'));
+        }
+
+        /// <summary>
+        /// Ends the stand-in and listens on the system's SOAP port in its place: whether anything asks
+        /// the system within a second and a half.
+        /// </summary>
+        public static bool AskedAfter(System.Diagnostics.Process msxe, string ip)
+        {
+            msxe.Kill();
+            msxe.WaitForExit();
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Parse(ip), 5555);
+            listener.Server.SetSocketOption(System.Net.Sockets.SocketOptionLevel.Socket, System.Net.Sockets.SocketOptionName.ReuseAddress, true);
+            listener.Start();
+            try { return WaitFor(listener.Pending, 1500); }
+            finally { listener.Stop(); }
+        }
+
         /// <summary>Pumps the message loop until the condition holds or the time is up.</summary>
         public static bool WaitFor(Func<bool> condition, int milliseconds = 10000)
         {

@@ -713,6 +713,8 @@ namespace VellaVex
 					logger.AddLog(model.GetText("mess","UnableToLoadFunction"), ((Button)sender).Text, LoggerLog.LogType.Error);
 				}
 
+				// What the closed window still runs (pollers, timers) ends with it.
+				configInstanceForm.Dispose();
 				this.Activate();
                 this.Text = "VellaVex - VELVANO-DATA GmbH";
                 ((Button)sender).Enabled = true;

@@ -51,7 +51,8 @@ namespace VellaVex
 
         /// <summary>
         /// One row per field: the header fields, then type, direction and speed of each port of each
-        /// slave (FM1 to FM4, ports 1 to 8).
+        /// slave (FM1 to FM4, ports 1 to 8). Values are shown as text, so that writeButton_Click checks
+        /// what is typed.
         /// </summary>
         private void ShowFields()
         {
@@ -60,7 +61,7 @@ namespace VellaVex
             {
                 if (field.FieldType != typeof(FM_Port[]))
                 {
-                    fieldsGrid.Rows.Add(field.Name, field.GetValue(eeprom));
+                    fieldsGrid.Rows.Add(field.Name, field.GetValue(eeprom).ToString());
                 }
             }
             for (int fm = 0; fm < eeprom.fm_ports.Length; fm++)
@@ -69,7 +70,7 @@ namespace VellaVex
                 {
                     foreach (FieldInfo field in typeof(IO_Port).GetFields())
                     {
-                        fieldsGrid.Rows.Add("FM" + (fm + 1) + " port " + (port + 1) + " " + field.Name, field.GetValue(eeprom.fm_ports[fm].ports[port]));
+                        fieldsGrid.Rows.Add("FM" + (fm + 1) + " port " + (port + 1) + " " + field.Name, field.GetValue(eeprom.fm_ports[fm].ports[port]).ToString());
                     }
                 }
             }

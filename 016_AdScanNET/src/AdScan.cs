@@ -92,9 +92,6 @@ namespace AdScan_NET
         }
 
         /// <summary>
-        /// The arrays are handed to the native side as they are, with no length check made here.
-        /// </summary>
-        /// <summary>
         /// Name, id and IPv4 addresses of the interface the scan numbered interfaceIndex.
         /// </summary>
         public static int GetInterfaceInfo(Int32 index, ref string name, ref string id, ref List<StrIpInfo> ipInfo)
@@ -110,6 +107,9 @@ namespace AdScan_NET
             return 0;
         }
 
+        /// <summary>
+        /// The arrays are handed to the native side as they are, with no length check made here.
+        /// </summary>
         public static int SendPacket(int interfaceIndex, byte[] srcmac, byte[] srcip, int srcport, byte[] dstmac, byte[] dstip, int dstport, string message)
         {
             return DllImport.adscanSendPacket(interfaceIndex, srcmac, srcip, srcport, dstmac, dstip, dstport, message);

@@ -160,8 +160,9 @@ namespace libCommonFunctions
                 while (logQueue.Count > 0)
                 {
                     LoggerLog temp = logQueue.Dequeue();
-                    // One tab-separated line: type, time, message, then extra in parentheses.
-                    sw.WriteLine(string.Format(@"{0}" + "\t" + @"{1}" + "\t" + @"{2}" + "\t" +@"({3})", temp.logType.ToString(), temp.logTime, temp.message, temp.extra));
+                    // One tab-separated line: type, time, message, then extra in parentheses. The
+                    // type is named by its first name: the enum gives each value several.
+                    sw.WriteLine(string.Format(@"{0}" + "\t" + @"{1}" + "\t" + @"{2}" + "\t" +@"({3})", new[] { "NORMAL", "WARNING", "ERROR" }[(int)temp.logType], temp.logTime, temp.message, temp.extra));
                 }
                 sw.Close();
             }

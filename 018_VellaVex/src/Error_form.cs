@@ -19,7 +19,7 @@ namespace VellaVex
             Label explanation = new Label { Dock = DockStyle.Top, Height = 40, Text = translation.GetTranslatedText(device, lang, "TransducerMismatch") };
             errorListView.Dock = DockStyle.Fill;
             errorListView.View = View.Details;
-            foreach (string column in new[] { "name", "veff", "impedance", "frequency" })
+            foreach (string column in new[] { "name_title", "veff_title", "impedance_title", "frequency_title" })
             {
                 errorListView.Columns.Add(translation.GetTranslatedText(device, lang, column), 100);
             }

@@ -420,15 +420,15 @@ namespace VellaVex
             frequencyValueComboBox.SelectedIndex = 0;
         }
 
-        /// <summary>
-        /// Edits the given instance in place: saving writes into _transducer itself, so the
-        /// caller's object changes even before it checks saved.
-        /// </summary>
         /// <summary>Shows a transducer without letting it be edited.</summary>
         public TransducerDetails(Transducer _transducer, Hashtable _device, Hashtable _lang, Translation _translation) : this(_transducer, _device, _lang, _translation, false, null)
         {
         }
 
+        /// <summary>
+        /// Edits the given instance in place: saving writes into _transducer itself, so the
+        /// caller's object changes even before it checks saved.
+        /// </summary>
         public TransducerDetails(Transducer _transducer, Hashtable _device, Hashtable _lang, Translation _translation, bool _editEnable, List<int> unabledIndex)
         {
             InitializeComponent();

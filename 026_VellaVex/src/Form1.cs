@@ -69,8 +69,8 @@ namespace VellaVex
             this.label8.Text = this.translation.GetTranslatedText(this.device, this.lang, "module_position") + " 2";
             this.label9.Text = this.translation.GetTranslatedText(this.device, this.lang, "module_position") + " 3";
             this.label10.Text = this.translation.GetTranslatedText(this.device, this.lang, "module_position") + " 4";
-            this.label11.Text = this.translation.GetTranslatedText(this.device, this.lang, "quartz_max");
-            this.label12.Text = this.translation.GetTranslatedText(this.device, this.lang, "quartz_min");
+            this.label11.Text = this.translation.GetTranslatedText(this.device, this.lang, "quartz_min");
+            this.label12.Text = this.translation.GetTranslatedText(this.device, this.lang, "quartz_max");
             this.header_box.Text = this.translation.GetTranslatedText(this.device, this.lang, "header");
             this.fm_groupbox.Text = this.translation.GetTranslatedText(this.device, this.lang, "fm_info");
             this.label35.Text = this.translation.GetTranslatedText(this.device, this.lang, "required_master_version");

@@ -61,9 +61,11 @@ namespace VellaVex
                 while (worker.CancellationPending == false)
                 {
                     // Blocks until data arrives, so cancellation is only noticed after the next
-                    // receive returns or throws.
+                    // receive returns or throws; 0 means the system closed the stream.
                     int read = socket.Receive(buffer);
                     int readIter = 0;
+                    if (read == 0)
+                        break;
 
                     while (read > 0)
                     {

@@ -404,6 +404,10 @@ namespace VellaVex
                     // The result is ignored; the form closes either way.
                     msxe.StopCurrentAcquisition();
                 }
+                // The window's stream and timer end with it.
+                updateTimer.Stop();
+                if (client != null)
+                    client.Close();
             }
         }
     }

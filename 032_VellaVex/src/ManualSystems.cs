@@ -5,6 +5,7 @@ using System.Net.NetworkInformation;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using System.Xml;
 using libCommonFunctions;
 
 namespace VellaVex
@@ -37,7 +38,7 @@ namespace VellaVex
 
     /// <summary>
     /// Checks that a system answers at this address and is of this type: a ping, then the module type
-    /// its SOAP server reports.
+    /// its SOAP server reports, under the name it is shown with.
     /// </summary>
     public class CheckConnectionForm : Form
     {
@@ -73,7 +74,14 @@ namespace VellaVex
                     {
                         return "checkNoSoap";
                     }
-                    return Encoding.ASCII.GetString(type).TrimEnd('\0').Split(' ')[0] == systemType ? "checkOk" : "checkWrongType";
+                    // The system is listed under the name Lang/Namecorrect.conf shows its type as, as the scans do.
+                    string name = Encoding.ASCII.GetString(type).TrimEnd('\0').Split(' ')[0];
+                    XmlDocument names = new XmlDocument();
+                    names.Load(AppDomain.CurrentDomain.BaseDirectory + "/Lang/Namecorrect.conf");
+                    foreach (XmlNode entry in names.GetElementsByTagName("device"))
+                        if (entry["realName"] != null && entry["realName"].InnerText == name && entry["showName"] != null)
+                            name = entry["showName"].InnerText;
+                    return name == systemType ? "checkOk" : "checkWrongType";
                 }
             }
             catch (Exception)

@@ -62,10 +62,22 @@ namespace VellaVex
             InitLanguages();
             InitialiseChart();
 
-            // These handlers go to the shared Model singleton and are never removed here, so the
-            // model keeps a reference to this form after it closes.
+            // These handlers go to the shared Model singleton; OnFormClosed removes them.
             Model.Instance.AcquisitionStateChanged += Instance_AcquisitionStateChanged;
             Model.Instance.DataReceived += Instance_DataReceived;
+        }
+
+        /// <summary>
+        /// Closing while acquiring stops the acquisition; the Model outlives the window, so its
+        /// handlers go with the window.
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            if (stopButton.Enabled)
+                Model.Instance.StopAcquisition();
+            Model.Instance.AcquisitionStateChanged -= Instance_AcquisitionStateChanged;
+            Model.Instance.DataReceived -= Instance_DataReceived;
+            base.OnFormClosed(e);
         }
 
         /// <summary>

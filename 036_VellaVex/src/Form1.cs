@@ -266,8 +266,9 @@ namespace VellaVex
         {
             BackgroundWorker worker = (BackgroundWorker)sender;
 
-            // Polls every 200 ms until a call fails or the form is closed; the break ends DoWork, and
-            // RunWorkerCompleted then closes the form. currentSelectedIndex is read here without the lock.
+            // Polls every 200 ms until a call fails or the form is disposed (the host disposes it once
+            // closed); the break ends DoWork, and RunWorkerCompleted then closes the form.
+            // currentSelectedIndex is read here without the lock.
             while (!IsDisposed)
             {
                 try

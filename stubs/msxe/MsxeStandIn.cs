@@ -642,7 +642,8 @@ namespace MsxeStandIn
         }
 
         /// <summary>
-        /// The answer to GetConfigurationValue, sent bare in the form the program's raw reader looks for.
+        /// The answer to GetConfigurationValue, sent bare in the form the program's raw reader looks for;
+        /// a key the system lacks is an error (syserrno 2, no such entry).
         /// </summary>
         static string ConfigurationValue(MsxeSystem system, string key)
         {
@@ -652,7 +653,7 @@ namespace MsxeStandIn
                 bytes = short.TryParse(value, out short number) ? BitConverter.GetBytes(number) : Encoding.ASCII.GetBytes(value + "\0");
             return "<?xml version=\"1.0\" encoding=\"UTF-8\"?><SOAP-ENV:Envelope xmlns:SOAP-ENV=\"" + Envelope + "\" xmlns:SOAP-ENC=\"http://schemas.xmlsoap.org/soap/encoding/\""
                 + " xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" xmlns:MXCommonPrivate=\"http://tempuri.org/MXCommonPrivate.xsd\">"
-                + "<SOAP-ENV:Body><MXCommonPrivate:ByteArrayResponse><iReturnValue>" + (value == null ? -1 : 0) + "</iReturnValue><syserrno>0</syserrno>"
+                + "<SOAP-ENV:Body><MXCommonPrivate:ByteArrayResponse><iReturnValue>" + (value == null ? -1 : 0) + "</iReturnValue><syserrno>" + (value == null ? 2 : 0) + "</syserrno>"
                 + "<sArray xsi:type=\"SOAP-ENC:Array\" SOAP-ENC:offset=\"[0]\" SOAP-ENC:arrayType=\"xsd:unsignedByte[" + bytes.Length + "]\">"
                 + string.Concat(bytes.Select(b => "<item>" + b + "</item>")) + "</sArray></MXCommonPrivate:ByteArrayResponse></SOAP-ENV:Body></SOAP-ENV:Envelope>\n";
         }
