@@ -131,7 +131,7 @@ namespace VellaVex.Tests
         [Fact]
         public void SavesTheAutoConfigurationTheSystemSends()
         {
-            string file = Path.Combine(Path.GetTempPath(), "vellavex-fm", "system.msxe_autoconfig");
+            string file = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "vellavex-fm")).FullName, "system.msxe_autoconfig");
             File.Delete(file);
             using (var msxe = StartMsxe("127.0.0.26;MSX-E3711-HB-4;A-D 100261;1.4.0"))
             {
