@@ -97,7 +97,7 @@ namespace VellaVex.Tests
                     Get<Button>(form, "startButton").PerformClick();
                     Assert.True(WaitFor(() => Values(form).Length == 2 && Values(form).All(v => v.EndsWith(" mm") && v != "0 mm")));
                     Get<Button>(form, "stopButton").PerformClick();
-                    form.Close();
+                    WithDialogs(form.Close);
                 }
                 finally { msxe.Kill(); }
             }
