@@ -74,7 +74,8 @@ namespace VellaVex
                     {
                         return "checkNoSoap";
                     }
-                    // The system is listed under the name Lang/Namecorrect.conf shows its type as, as the scans do.
+                    // The system is listed under the name Lang/Namecorrect.conf shows its type as, as
+                    // the scans do.
                     string name = Encoding.ASCII.GetString(type).TrimEnd('\0').Split(' ')[0];
                     XmlDocument names = new XmlDocument();
                     names.Load(AppDomain.CurrentDomain.BaseDirectory + "/Lang/Namecorrect.conf");
