@@ -88,7 +88,9 @@ namespace VellaVex.Tests
             Logger.Instance.AddLog("entry", "", LoggerLog.LogType.Warning);
             Logger.Instance.AddLog("entry", "", LoggerLog.LogType.error);
             for (int i = 0; i < 11; i++) Logger.Instance.AddLog("entry", "", LoggerLog.LogType.info);
-            string written = File.ReadAllText(path).Substring((int)start);
+            // The file's length counts bytes: read the bytes written after it and decode them as the Logger wrote them.
+            byte[] bytes = File.ReadAllBytes(path);
+            string written = System.Text.Encoding.UTF8.GetString(bytes, (int)start, bytes.Length - (int)start);
             Assert.Contains("NORMAL\t", written);
             Assert.Contains("WARNING\t", written);
             Assert.Contains("ERROR\t", written);
