@@ -44,7 +44,9 @@ pcap_t *pcap_open(const char *source, int snaplen, int flags, int read_timeout, 
         handle = NULL;
     }
     if (handle != NULL) {
-        int i = slot(handle) >= 0 ? slot(handle) : (int)(next_slot++ % 64);
+        int i = slot(handle);
+        if (i < 0)
+            i = (int)(next_slot++ % 64);
         opened[i].handle = handle;
         opened[i].timeout = read_timeout;
         pcap_setnonblock(handle, 1, errbuf);
