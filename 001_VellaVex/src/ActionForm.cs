@@ -88,7 +88,7 @@ namespace VellaVex {
 		private void addBackgroundWorker_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
 		{
 			// Any nonzero board return counts as an error.
-			if ((int)e.Result != 0) {
+			if (e.Error != null || (int)e.Result != 0) {
 				ErrorOccured = true;
 			} else {
 				ErrorOccured = false;
@@ -99,7 +99,7 @@ namespace VellaVex {
 
 		private void deleteBackgroundWorker_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
 		{
-			if ((int)e.Result != 0) {
+			if (e.Error != null || (int)e.Result != 0) {
 				ErrorOccured = true;
 			} else {
 				ErrorOccured = false;
