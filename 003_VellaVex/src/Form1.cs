@@ -53,6 +53,7 @@ namespace VellaVex
                                    this.translation.GetTranslatedText(this.device, this.lang, "NotInSubnetMask"),
                                    JalvaViaImage.Error).ShowDialog();
                 this.Close();
+                return;
             }
             // The model must exist before the following steps, since each of them reads its
             // database status flags or transducer lists.
