@@ -442,8 +442,7 @@ public class Form1 : Form
         // CheckIp has accepted it.
         bytes = Encoding.ASCII.GetBytes(soapData);
 
-        // A send failure is only reported; the code then continues to the connection check and
-        // reboot.
+        // A send failure is reported and ends the change before the connection check and reboot.
         try
         {
             Console.WriteLine("Send in socket");
@@ -455,6 +454,8 @@ public class Form1 : Form
             logger.AddLog(pluginTitle + ": " + translation.GetTranslatedText(device, lang, "NetworkError"), string.Empty, LoggerLog.LogType.Error);
             var messageBox3 = new JalvaVia(translation.GetTranslatedText(device, lang, "title"), translation.GetTranslatedText(device, lang, "NetworkError"), JalvaViaImage.Error);
             messageBox3.ShowDialog();
+            socket.Close();
+            return -1;
         }
 
         socket.Close();
