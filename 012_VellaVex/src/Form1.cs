@@ -193,17 +193,16 @@ namespace VellaVex
 
             if (frm_functionList.DialogResult == DialogResult.OK)
             {
-                // The chosen path is read before SelectedFunction is checked, so a negative index
-                // is used here ahead of the check below.
-                string slaveFunc = Path.GetFileNameWithoutExtension(cfgFiles[frm_functionList.SelectedFunction]);
-
-                textbox.Text = slaveFunc;
-
                 if(frm_functionList.SelectedFunction < 0)
                 {
                     //No selection made
                     return;
                 }
+
+                // The chosen path is read once SelectedFunction has been checked.
+                string slaveFunc = Path.GetFileNameWithoutExtension(cfgFiles[frm_functionList.SelectedFunction]);
+
+                textbox.Text = slaveFunc;
 
                 // moduleIndex keeps, per slave, an index into the file list of the most recent
                 // selection dialog only. cfgFiles is replaced on every dialog, so an index stored
@@ -259,6 +258,7 @@ namespace VellaVex
                 new libCommonFunctions.JalvaVia(translation.GetTranslatedText(device, lang, "error"), translation.GetTranslatedText(device, lang, "errorGetBoardType"), libCommonFunctions.JalvaViaImage.Error).ShowDialog();
                 Console.WriteLine(translation.GetTranslatedText(device, lang, "errorGetBoardType"));
                 Close();
+                return;
             }
 
             // For this variant the board is given the extracted RBF bitstreams, not the function
@@ -407,11 +407,12 @@ namespace VellaVex
             {
                 int ret = args.board.ConfigureAllModule(args.fileNameList[0], args.fileNameList[1], args.fileNameList[2], args.fileNameList[3], out hwVersion);
                 // Progress value 1 carries the board's return code to the UI thread. When an
-                // exception is thrown, nothing is reported and the wait dialog stays open.
+                // exception is thrown, a non-success code is reported so the wait dialog closes.
                 worker.ReportProgress(1, ret);
             }
             catch (Exception ex)
             {
+                worker.ReportProgress(1, ~(int)ErrorCode.SUCCESS);
                 MessageBox.Show(ex.ToString());
             }
         }
