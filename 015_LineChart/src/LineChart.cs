@@ -35,6 +35,8 @@ namespace LineChart
                 } else {
                     useTimer = true;
                     displayTimer.Interval = value;
+                    if (this.Visible)
+                        displayTimer.Start();
                 }
             }
         }
