@@ -123,6 +123,10 @@ namespace libCommonFunctions
                     // empty.
                     foreach (XmlNode node in propertylist)
                     {
+                        if (node.NodeType != XmlNodeType.Element)
+                        {
+                            continue;
+                        }
                         // the first param is the id and the second the translation
                         translatedSet.Add(node.Attributes[0].InnerText, node.InnerText);
                     }
