@@ -241,6 +241,7 @@ namespace VellaVex
 				if(dr.iReturnValue != 0)
 				{
 					Console.WriteLine("SaveRemoteDatabase: Error while saving databse : " + dr.iReturnValue);
+					return -1;
 				}
 			}
 			catch(System.Exception e)
