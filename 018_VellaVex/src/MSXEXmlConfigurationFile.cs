@@ -57,6 +57,10 @@ namespace VellaVex
                 XmlNodeList elemList = root.ChildNodes;
                 foreach (XmlNode node in elemList)
                 {
+                    if (node.NodeType != XmlNodeType.Element)
+                    {
+                        continue;
+                    }
                     XmlAttributeCollection node_lists = node.Attributes;
                     // One entry is added per attribute on a device node; Save writes only the name
                     // attribute, so files it produced give one entry per device.
