@@ -2,6 +2,8 @@ using System;
 using System.Xml;
 using System.IO;
 using System.Collections.Generic;
+using System.Text;
+using System.Security;
 
 namespace VellaVex
 {
@@ -313,9 +315,8 @@ namespace VellaVex
         }
 
         /// <summary>
-        /// Overwrites the file. The header claims ISO-8859-1 while StreamWriter writes UTF-8 by
-        /// default, and names are written without escaping, so quotes, ampersands or non-ASCII
-        /// names can yield a file LoadFromFile rejects.
+        /// Overwrites the file. The file is written in ISO-8859-1 as its header declares, and names
+        /// are escaped for XML.
         /// </summary>
         public int SaveToFile(String path)
         {
@@ -323,7 +324,7 @@ namespace VellaVex
 
             try
             {
-                sw = new StreamWriter(path);
+                sw = new StreamWriter(path, false, Encoding.GetEncoding("ISO-8859-1"));
             }
             catch (Exception e)
             {
@@ -342,7 +343,7 @@ namespace VellaVex
                 for (int i = 0; i < transducers.Count; i++)
                 {
                     Transducer transducer = transducers[i];
-                    sw.WriteLine(@"<transducer id=""" + transducer.identifier + @""" name=""" + transducer.name + @""" type=""" + Transducer.GetTypeAsString(transducer.type) + @""" veff=""" + transducer.veff + @""" range=""" + transducer.range + @""" sensitivity=""" + transducer.sensitivity + @""" frequency=""" + transducer.frequency + @""" impedance=""" + transducer.impedance + @"""/>");
+                    sw.WriteLine(@"<transducer id=""" + transducer.identifier + @""" name=""" + SecurityElement.Escape(transducer.name) + @""" type=""" + Transducer.GetTypeAsString(transducer.type) + @""" veff=""" + transducer.veff + @""" range=""" + transducer.range + @""" sensitivity=""" + transducer.sensitivity + @""" frequency=""" + transducer.frequency + @""" impedance=""" + transducer.impedance + @"""/>");
                 }
                 
                 sw.WriteLine(@"</transducers>");
