@@ -83,7 +83,7 @@ namespace VellaVex
             int returnValue = 0;
             try
             {
-                fileReader = new BinaryReader(File.Open(path, FileMode.Open));
+                fileReader = new BinaryReader(File.Open(path, FileMode.Open, FileAccess.Read));
             }
             catch (Exception e)
             {
@@ -197,7 +197,7 @@ namespace VellaVex
             }
             try
             {
-                reader = new BinaryReader(File.Open(firmPath, FileMode.Open));
+                reader = new BinaryReader(File.Open(firmPath, FileMode.Open, FileAccess.Read));
             }
             catch (Exception e)
             {
@@ -279,7 +279,7 @@ namespace VellaVex
             }
             try
             {
-                reader = new BinaryReader(File.Open(firmPath, FileMode.Open));
+                reader = new BinaryReader(File.Open(firmPath, FileMode.Open, FileAccess.Read));
             }
             catch (Exception e)
             {
