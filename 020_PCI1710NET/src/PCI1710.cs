@@ -157,6 +157,7 @@ namespace PCI1710_NET
                 // argsSize counts 32-bit words, not bytes. For example, argsSize 3 gives a 12-byte
                 // buffer.
                 byte[] byteBuffer = new byte[argsSize * 4];
+                interruptEventArgs.fifoOverflow = false;
                 interruptEventArgs.interruptSource = source;
                 interruptEventArgs.interruptMask = mask;
                 // A new array is allocated for every interrupt. Arrays handed out for earlier
