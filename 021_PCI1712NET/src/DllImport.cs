@@ -235,12 +235,12 @@ namespace PCI1712_NET
         public static extern Int16 i_PCI1712_PI_ReadDigitalInputs(IntPtr h_DeviceHandle, out UInt32 dw_Value);
 
         /// <summary>
-        /// This is the only import that returns Int64 instead of Int16. A caller that stores the
+        /// This is the only import that returns Int32 instead of Int16. A caller that stores the
         /// result in an Int16 silently truncates it. pv_Data is marshalled as a reference to one
         /// UInt32, so the native side receives the address of a single value.
         /// </summary>
         [DllImport("PCI1712.dll")]
-        public static extern Int64 l_PCI1712_PI_ReadData(IntPtr h_DeviceHandle, UInt32 dw_Size, out UInt32 pv_Data);
+        public static extern Int32 l_PCI1712_PI_ReadData(IntPtr h_DeviceHandle, UInt32 dw_Size, out UInt32 pv_Data);
 
         [DllImport("PCI1712.dll")]
         public static extern Int16 i_PCI1712_PI_EnableDisableExtensionCardsPins(IntPtr h_DeviceHandle, Byte b_Value);
