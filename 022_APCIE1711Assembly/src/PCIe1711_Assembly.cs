@@ -74,13 +74,14 @@ namespace APCIE1711_Assembly
             if (is_board_opened[index])
                 return (-3);
 
-            // The flag is set before the native open and is not cleared when that call fails, so a
-            // failed open still counts as opened: CloseBoard will then pass the handle to the
-            // native close, and a retry returns -3.
-            is_board_opened[index] = true;
+            // The flag is set only when the native open returns zero, so a failed open leaves the
+            // board not opened and a retry calls the native open again.
             // The handle is passed by ref into the array slot, so the native side writes the board
             // handle straight into board_handles[index].
-            return pcie1711_utility.PCIe1711_OpenBoardViaIndex(ref board_handles[index], index);
+            Int16 ret = pcie1711_utility.PCIe1711_OpenBoardViaIndex(ref board_handles[index], index);
+            if (ret == 0)
+                is_board_opened[index] = true;
+            return ret;
         }
 
         public Int16 CloseBoard(Int16 index)
