@@ -404,12 +404,12 @@ namespace VellaVex
                 writer.Write(history);
 
                 //Copy icon
-                FileStream iconToCopy = new FileStream(this.icone_text_box.Text, FileMode.Open);
+                FileStream iconToCopy = new FileStream(this.icone_text_box.Text, FileMode.Open, FileAccess.Read);
                 read_then_write(writer, iconToCopy);
                 iconToCopy.Close();
 
                 //Copy rbf
-                FileStream rbfToCopy = new FileStream(this.rbf_text_box.Text, FileMode.Open);
+                FileStream rbfToCopy = new FileStream(this.rbf_text_box.Text, FileMode.Open, FileAccess.Read);
                 read_then_write(writer, rbfToCopy);
                 rbfToCopy.Close();
                 
@@ -432,7 +432,7 @@ namespace VellaVex
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
 
-                FileStream stream = new FileStream(openFileDialog.FileName, FileMode.Open);
+                FileStream stream = new FileStream(openFileDialog.FileName, FileMode.Open, FileAccess.Read);
                 BinaryReader reader = new BinaryReader(stream);
 
                 // Setting SelectedIndex here fires id_values_SelectedIndexChanged, which clears or
