@@ -118,7 +118,7 @@ public class SOAP
         this._soapClassName = soapClassName;
         this._body = body;
 
-        // A single Receive reads at most 100000 bytes. Anything longer is cut off, and unused
+        // The reply is read into at most 100000 bytes. Anything longer is cut off, and unused
         // bytes stay zero in receivedString.
         receiveBuffer = new byte[100000];
 
@@ -143,8 +143,15 @@ public class SOAP
                 throw new Exception("Failed to send SOAP function");
             }
 
-            // Only one Receive call is made, so the reply is assumed to arrive in one read.
-            connection.Receive(receiveBuffer, 0, (int)receiveBuffer.Length, SocketFlags.None);
+            // Receive is repeated until the envelope end arrives, the peer closes or the buffer is full.
+            int received = 0;
+            int count;
+            do
+            {
+                count = connection.Receive(receiveBuffer, received, (int)receiveBuffer.Length - received, SocketFlags.None);
+                received += count;
+            } while (count > 0 && received < receiveBuffer.Length &&
+                     !Encoding.ASCII.GetString(receiveBuffer, 0, received).Contains("</SOAP-ENV:Envelope>"));
 
 
 
