@@ -259,7 +259,7 @@ public class Transducer_channel : Form
                 if(ulTransducerIdentifier[i] != 0 || ulChannel[i] != 0)
                 {
                     // The device's channel number, not the slot i, chooses the row. It is used
-                    // directly as a row index, so only values 0 to 15 reach an existing row.
+                    // directly as a row index, so channels past the active rows are skipped.
                     setCombovalue(ulTransducerIdentifier[i], ulChannel[i], i);
                 }
             }
@@ -282,6 +282,10 @@ public class Transducer_channel : Form
         int pos = 0;
       
         _transducer = model.database.GetTransducerByIdentifier(index);
+        if (_transducer == null || channel >= (ulong)Nbr_transducers)
+        {
+            return;
+        }
         // Names are matched by exact string against the list the dialog was built with. A
         // transducer absent from that list leaves the row unchanged.
         pos = Array.IndexOf(Transducer_name, _transducer.name);
