@@ -195,6 +195,7 @@ namespace VellaVex
             // Maybe stopped when waiting
             running_mode.Visible = false;
             nextStep.Visible = false;
+            nextStep.Enabled = true;
             // Returning to IDLE makes the next status tick redraw its step from scratch.
             model.currentStatus = CalibrationState.CALIBRATION_STATE_IDLE;
         }
@@ -547,7 +548,8 @@ namespace VellaVex
                 // 2-HB modules take the position in the unit of the mm label, which shows µm, and
                 // divide by 1000 before sending. The default of 100 set in selectButton_Click
                 // becomes "0.1".
-                position = (Convert.ToDouble(selected_position.Text) / 1000).ToString();
+                double parsedPosition;
+                position = double.TryParse(selected_position.Text, out parsedPosition) ? (parsedPosition / 1000).ToString() : selected_position.Text;
                 // Set time as AO2 is using seconds to respond
                 var start = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
                 // The return of SetTime is overwritten by StartCalibration below and is never
