@@ -19,6 +19,7 @@ namespace VellaVex
         private int system_Port;
         private int size;
         private Timer timer;
+        private int busy;
         private DataClientEventArgs eventArgs;
 
         public DataClient(string ip_Address, int port,int packetSize)
@@ -56,15 +57,23 @@ namespace VellaVex
 
         private void Timer_Elapsed(object sender, ElapsedEventArgs e)
         {
+            if (System.Threading.Interlocked.CompareExchange(ref busy, 1, 0) != 0)
+            {
+                return;
+            }
             try
             {
                 int available = socket.Available;
-                while (available >0)
+                while (available >= size)
                 {
-                    // Receive may return fewer than size bytes, and the loop still counts a full
-                    // packet and raises the event.
-                    int readBytes = socket.Receive(eventArgs.data);
-                    // Each pass assumes one whole packet was read.
+                    // Receive may return fewer than size bytes, so keep reading until a full
+                    // packet is in the buffer before raising the event.
+                    int readBytes = 0;
+                    while (readBytes < size)
+                    {
+                        readBytes += socket.Receive(eventArgs.data, readBytes, size - readBytes, SocketFlags.None);
+                    }
+                    // Each pass reads one whole packet.
                     available = available - size;
                     OnPacketReceived(eventArgs);
                 }
@@ -73,6 +82,10 @@ namespace VellaVex
             catch (Exception ex)
             {
                 Console.WriteLine("receive error" + ex.Message);
+            }
+            finally
+            {
+                System.Threading.Interlocked.Exchange(ref busy, 0);
             }
         }
 
