@@ -104,9 +104,9 @@ namespace VellaVex
             }
             catch (Exception ex)
             {
-                // A SOAP exception is only logged and the method still returns 0, so callers
-                // cannot tell it apart from a successful configuration.
+                // A SOAP exception is logged and reported to the caller as -1.
                 Console.WriteLine("SOAP error while setting the configuration of the channel");
+                return -1;
             }
             return 0;
         }
