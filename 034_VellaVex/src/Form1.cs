@@ -214,7 +214,7 @@ namespace VellaVex
 					worker.ReportProgress(2, diagnostic);
 				
 					// A primary short circuit ends the run before any secondary test, so the
-					// results table shows every channel as OK even though no channel was tested.
+					// results table is left empty because no channel was tested.
 					return;
 				}
 				else if (res == -1)
@@ -307,7 +307,8 @@ namespace VellaVex
                     primary_short_circuit_value.Text = translation.GetTranslatedText(device, lang, "NoShortCircuit");
                 }
 
-                UpdateSecondaryStatus(diagnostic);
+                if (!diagnostic.primary_short_circuit)
+                    UpdateSecondaryStatus(diagnostic);
         	}
         	else if(e.ProgressPercentage == 3)
         	{
