@@ -314,7 +314,8 @@ namespace VellaVex
 			pci3701.ConvertMoreRawToMetricValues((byte)this.channelValues.Length, channelArray, data, channelValues);
 			for(int i = 0; i < this.channelArray.Length; i++)
 			{
-				lastValues[i] = (float)this.channelValues[i];
+				lastValuesRaw[i] = (float)this.channelValues[i];
+				lastValues[i] = lastValuesRaw[i] - zeroPosition[i];
 				// Stays false after Stop, so a tick that still fires does not write into the
 				// cleared list view or chart.
 				if(lastValueSet)
@@ -322,7 +323,7 @@ namespace VellaVex
 					this.valueListView.Items[i].SubItems[1].Text = string.Format("{0:0.000000}",lastValues[i]) + " mm";
 					// The chart is keyed by the physical channel index given to Channel.Index at
 					// start, not by row position.
-					this.lineChart.AddData(configuration.GetIndexOfSelected(i), (double)((float)this.channelValues[i]));
+					this.lineChart.AddData(configuration.GetIndexOfSelected(i), (double)lastValues[i]);
 				}
 			}
 		}
