@@ -30,7 +30,7 @@ namespace VellaVex
 				foreach(var unicast_ip_information in unicast_ip_collection)
 				{
 					// Addresses without an IPv4 mask are skipped so netmask can always be filled.
-					if(unicast_ip_information.IPv4Mask == null)
+					if(unicast_ip_information.IPv4Mask == null || unicast_ip_information.Address.AddressFamily != System.Net.Sockets.AddressFamily.InterNetwork)
 					{
 						// not valid
 						continue;
