@@ -226,13 +226,13 @@ namespace VellaVex.Tests
             TransducerDatabase database = new TransducerDatabase();
             Assert.Equal(0, database.AddTransducer(new Transducer(200, "Probe", 0, (ulong)TransducerType.LVDT, 5000, 300, 3.0, 80.0, 2.0)));
             Assert.Equal(-1, database.AddTransducer(new Transducer(200, "Same id", 0, (ulong)TransducerType.HB, 5000, 300, 3.0, 80.0, 2.0)));
-            Assert.Equal(0, database.AddTransducer(new Transducer(201, "Half bridge", 0, (ulong)TransducerType.HB_MAHR, 10000, 350, 1.0, 40.0, 5.0)));
+            Assert.Equal(0, database.AddTransducer(new Transducer(201, "Half bridge <Müller & Co>", 0, (ulong)TransducerType.HB_MAHR, 10000, 350, 1.0, 40.0, 5.0)));
             Assert.Equal(0, database.SaveToFile(path));
             TransducerDatabase reloaded = new TransducerDatabase();
             Assert.Equal(0, reloaded.LoadFromFile(path));
             Assert.Equal(2, reloaded.GetTransducersCount());
             Transducer halfBridge = reloaded.GetTransducerByIdentifier(201);
-            Assert.Equal("Half bridge", halfBridge.name);
+            Assert.Equal("Half bridge <Müller & Co>", halfBridge.name);
             Assert.Equal((ulong)TransducerType.HB_MAHR, halfBridge.type);
             Assert.Equal(5.0, halfBridge.range);
             Assert.Equal(-1, reloaded.RemoveTransducer(202));

@@ -89,6 +89,10 @@ namespace VellaVex.Tests
                     Assert.True(reset.Visible);
                     WithDialogs(() => Get<Button>(form, "selectButton").PerformClick(), Pick(0));
                     Assert.Equal("100", Get<TextBox>(form, "selected_position").Text);
+                    Get<TextBox>(form, "selected_position").Text = "x";
+                    var refused = WithDialogs(() => Get<Button>(form, "startButton").PerformClick());
+                    Assert.Contains(refused, d => d.Contains("The position must lie within the range of the transducer"));
+                    Get<TextBox>(form, "selected_position").Text = "100";
                     reset.Checked = true;
                     Get<Button>(form, "startButton").PerformClick();
                     Assert.Equal(1UL, Get<ulong>(Get<object>(Get<object>(form, "model"), "configuration"), "mode"));

@@ -54,6 +54,8 @@ namespace VellaVex.Tests
                     Form form = OpenDiagnostic("MSX-E3701-HB-8");
                     Start(form);
                     Assert.Equal("Short circuit detected", Get<Label>(form, "primary_short_circuit_value").Text);
+                    // No secondary line was tested, so none is shown as OK.
+                    Assert.Empty(Get<ListView>(form, "secondary_status").Items);
                     var rearm = WithDialogs(() => Get<Button>(form, "rearmButton").PerformClick());
                     Assert.Contains(rearm, d => d.Contains("The primary line is rearmed."));
                     Start(form);
