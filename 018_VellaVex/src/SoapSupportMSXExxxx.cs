@@ -3,7 +3,8 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 
 // Support types of the MSXExxxx SOAP proxy: the return structure, the parameter structures, the
-// events whose piece files (MSXExxxx.2.cs and .3.cs) are left out, and the delegates and event
+// events whose piece files (MSXExxxx.AnalogAndDigitalIOEvents.cs and
+// MSXExxxx.CounterPressureTemperatureTransducerEvents.cs) are left out, and the delegates and event
 // arguments of its asynchronous calls.
 
 namespace VellaVex.MSXExxxxWeb {
