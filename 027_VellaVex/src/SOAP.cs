@@ -68,7 +68,7 @@ public class SOAP
 
         array = new byte[size];
 
-        for (int j = 0; j < (int)array.Length; j++)
+        for (int j = 0; j < array.Length; j++)
         {
             string item = getParameter("item", memberString);
             // Each item takes its value plus 13 characters of "<item>" and "</item>", so
@@ -136,7 +136,7 @@ public class SOAP
             sendBuffer = Encoding.ASCII.GetBytes(createSOAPCommand());
 
 
-            actual = connection.Send(sendBuffer, 0, (int)sendBuffer.Length, SocketFlags.None);
+            actual = connection.Send(sendBuffer, 0, sendBuffer.Length, SocketFlags.None);
 
             if (actual != sendBuffer.Length)
             {
@@ -148,7 +148,7 @@ public class SOAP
             int count;
             do
             {
-                count = connection.Receive(receiveBuffer, received, (int)receiveBuffer.Length - received, SocketFlags.None);
+                count = connection.Receive(receiveBuffer, received, receiveBuffer.Length - received, SocketFlags.None);
                 received += count;
             } while (count > 0 && received < receiveBuffer.Length &&
                      !Encoding.ASCII.GetString(receiveBuffer, 0, received).Contains("</SOAP-ENV:Envelope>"));

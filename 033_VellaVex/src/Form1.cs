@@ -73,7 +73,7 @@ namespace VellaVex
 			// The worker thread writes action_status and ShowDialog returns only after
 			// StopProgress closes the progress window, so the result is read after the download
 			// finishes; zero means success, any other value is a failure.
-			if(action_status != (int)0)
+			if(action_status != 0)
 			{
 				Console.WriteLine("Error while saving configuration file");
 				new JalvaVia(translation.GetTranslatedText(device, lang, "Title"), translation.GetTranslatedText(device, lang, "CouldNotSaveMSXEAutoConfig"), JalvaViaImage.Warning).ShowDialog();
