@@ -525,10 +525,10 @@ namespace VellaVex
 
         private void remote_transducer_DragDrop(object sender, DragEventArgs e)
         {
-            // The drop is refused once the device list holds 14 entries, before the payload is
+            // The drop is refused once the device list is full, before the payload is
             // even read. The count comes from mxTransducer.transducerDatabase, not from
             // remoteTransducers, which the list view is filled from.
-            if(this.model.mxTransducer.transducerDatabase.GetTransducersCount() == 14)
+            if(this.model.mxTransducer.transducerDatabase.GetTransducersCount() == Model.MAX_REMOTE_TRANSDUCER_NB)
             {
                 new JalvaVia(this.translation.GetTranslatedText(this.device, this.lang, "Title"),
                                        this.translation.GetTranslatedText(this.device, this.lang, "RemoteOverflow"),

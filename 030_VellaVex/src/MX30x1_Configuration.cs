@@ -44,8 +44,8 @@ namespace VellaVex
         #endregion
         #region Constructors
         /// <summary>
-        /// Builds the designer controls, then the per-channel lookup tables. The tables have 16
-        /// slots each, and CHANNEL_NUMBER must stay equal to that count.
+        /// Builds the designer controls, then the per-channel lookup tables, of CHANNEL_NUMBER
+        /// slots each.
         /// </summary>
         public MX30x1_Configuration()
         {
@@ -53,9 +53,7 @@ namespace VellaVex
             // and the table below would store those nulls.
             InitializeComponent();
 
-            // Sized by literal rather than by CHANNEL_NUMBER. Both sizes must agree, or a channel
-            // index can fall outside one of the arrays.
-            this. channel_Selection_Status = new bool[16];
+            this. channel_Selection_Status = new bool[CHANNEL_NUMBER];
             for (int i = 0; i < channel_Selection_Status.Length; i++)
             {
                 this.channel_Selection_Status[i] = false;
@@ -63,7 +61,7 @@ namespace VellaVex
             this.isEnabled = true;
             // The designer creates and adds the icons in a scattered order. This table restores
             // numeric order, so channel i always maps to ch{i}_PictureBox.
-            channels_PictureBox = new PictureBox[16];
+            channels_PictureBox = new PictureBox[CHANNEL_NUMBER];
             channels_PictureBox[0] = this.ch0_PictureBox;
             channels_PictureBox[1] = this.ch1_PictureBox;
             channels_PictureBox[2] = this.ch2_PictureBox;
