@@ -131,12 +131,10 @@ namespace VellaVex{
 
             worker.ReportProgress(3, translation.GetTranslatedText(device, lang, "TestPrimaryConnectionShortCircuit"));
             int err = pci3701.TestPrimaryLine(out status);
-            // On a driver error the results still go out with both flags false, so the panel then
-            // shows "no short circuit" and "no open line"; the log line carrying the error code is
-            // the only sign of the failure.
+            // On a driver error no result goes out, so the panel shows no line state; the log line
+            // carries the error code.
             if (err != 0){
                 worker.ReportProgress(3, translation.GetTranslatedText(device, lang, "Error") + " (" + err + ")");
-                worker.ReportProgress(2, results);
                 return;
             }
             // Bit 2 (short circuit) is checked before bit 1 (open line), so when both are set only
