@@ -299,6 +299,7 @@ namespace VellaVex
             action_value_title.Text = "";
             running_mode.Visible = false;
             nextStep.Visible = false;
+            nextStep.Enabled = true;
             model.currentStatus = CalibrationState.CALIBRATIONSTATE_IDLE;
         }
 
@@ -476,8 +477,8 @@ namespace VellaVex
         /// Step for one transducer in the software (mix) sequence. trans_current selects the entry.
         /// The name, position and channel come from the parallel softCalib arrays, which
         /// Input_channels_Click builds with the best transducer left out. This handler runs on
-        /// every tick in this state, so the configuration is rechecked each time and an error box
-        /// can repeat.
+        /// every tick in this state, so the configuration is rechecked each time; a rejected one
+        /// stops the timer before its error box, and Stop then ends the calibration.
         /// </summary>
         private void DoSoftwareCalibrationWaitNUll(ulong digitalValue)
         {            
@@ -490,6 +491,7 @@ namespace VellaVex
             
             if (model.configuration.CheckAndUpdateConfiguration(model.database.GetTransducerByName(model.SelectedTransducerName), softCalibtransChannel[trans_current], selected_position.Text) != 0)
             {
+                calibrationTimer.Stop();
                 new JalvaVia(translation.GetTranslatedText(device, lang, "Title"),
                  (translation.GetTranslatedText(device, lang, "InvalidPosition") + "[ -" + model.database.GetTransducerByName(model.SelectedTransducerName).range + "mm , +" + model.database.GetTransducerByName(model.SelectedTransducerName).range + "mm ]"),
                     JalvaViaImage.Error).ShowDialog();
