@@ -217,6 +217,18 @@ namespace VellaVex.Tests
             }
         }
         [Fact]
+        public void Msxe370xConfigurationQueryFailsWhenTheSystemDoesNotAnswer()
+        {
+            // Nothing listens on this address: the query shows the connection error and fails.
+            Type type = System.Reflection.Assembly.LoadFrom(Folder + "Function/WF_MSXE370x_Calibration.dll").GetType("MXCommonPrivate");
+            object response = null;
+            var seen = WithDialogs(() => response = Call(Activator.CreateInstance(type, "127.0.0.97"), "GetConfigurationValue", "TRANSDUCER_MIX", 0u, 0u, new byte[4]),
+                dialog => Click(dialog, "OK"));
+            Assert.Single(seen);
+            Assert.Equal(-1, Get<int>(response, "syserrno"));
+        }
+
+        [Fact]
         public void Msxe3711CalibrationRefusesAPositionThatIsNoNumberOrOutsideTheRange()
         {
             using (var msxe = StartMsxe("127.0.0.70;MSX-E3711-HB-4;A-D 100701;1.4.0"))

@@ -33,9 +33,10 @@ public class MXCommonPrivate
         // either changes the request sent.
         SOAP soap = new SOAP(this.GetType().Name, System.Reflection.MethodBase.GetCurrentMethod().Name, parameters, _ip);
 
+        // A reply that never came, or came without the response element, gives -1 for both.
         DefaultResponse response;
-        response.iReturnValue = Convert.ToInt32(soap.getParameter("iReturnValue"));
-        response.syserrno = Convert.ToInt32(soap.getParameter("syserrno"));
+        response.iReturnValue = Convert.ToInt32(soap.getParameter("iReturnValue") ?? "-1");
+        response.syserrno = Convert.ToInt32(soap.getParameter("syserrno") ?? "-1");
         soap.getByteArray("sArray", ref offset, ref size, ref byteArray);
 
         return response;

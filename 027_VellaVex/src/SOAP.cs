@@ -32,7 +32,7 @@ public class SOAP
         String searchString = "offset=\"[";
         String otherSearchString = "unsignedByte[";
 
-        if (_response.Contains("xsi:type=\"SOAP-ENC:Array\" SOAP-ENC:offset=\"") == false ||
+        if (_response == null || _response.Contains("xsi:type=\"SOAP-ENC:Array\" SOAP-ENC:offset=\"") == false ||
             _response.Contains(parameter) == false ||
             _response.Contains(parameter) == false)
         {
@@ -101,7 +101,7 @@ public class SOAP
         string parameterStart = "<" + parameter + ">";
         string parameterEnd = "</" + parameter + ">";
 
-        if (_response.Contains(parameterStart) == false || _response.Contains(parameterEnd) == false)
+        if (_response == null || _response.Contains(parameterStart) == false || _response.Contains(parameterEnd) == false)
         {
             return null;
         }
@@ -160,7 +160,7 @@ public class SOAP
             receivedString = Encoding.ASCII.GetString(receiveBuffer);
 
             // _response stays null when the ByteArrayResponse element is missing or the request
-            // failed, and getParameter(string) then throws on it.
+            // failed, and getParameter(string) and getByteArray then find nothing.
             _response = this.getParameter(_soapClassName + ":ByteArrayResponse", receivedString);
 
 
