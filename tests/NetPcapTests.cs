@@ -51,6 +51,25 @@ namespace VellaVex.Tests
         }
 
         [Fact]
+        public void EachSniffedPacketKeepsItsOwnContent()
+        {
+            IntPtr connection = NetPcap.NetPcap.OpenConnection("^lo$");
+            try
+            {
+                var sniff = System.Threading.Tasks.Task.Run(() => NetPcap.NetPcap.SniffPacket(connection, "udp dst port 40124", 1000));
+                System.Threading.Thread.Sleep(300);
+                for (int i = 0; i < 10; i++)
+                    Assert.Equal(0, new EthernetPacket("00:00:00:00:00:00", "00:00:00:00:00:00", "127.0.0.1", "127.0.0.1", 40000, 40124,
+                        InternetPacketType.UDPPACKET, "frame " + i.ToString("D3")).SendPacket(connection));
+                Assert.True(sniff.Wait(10000));
+                // Each frame carries its number in its last 3 bytes; they come in the order sent.
+                List<int> numbers = sniff.Result.Select(frame => int.Parse(Marshal.PtrToStringAnsi(frame + 14 + 20 + 8 + 6, 3))).Distinct().ToList();
+                Assert.Equal(Enumerable.Range(0, 10), numbers);
+            }
+            finally { Assert.Equal(0, NetPcap.NetPcap.CloseConnection(connection)); }
+        }
+
+        [Fact]
         public void OpeningAnUnknownDeviceGivesNoConnection()
         {
             Assert.Equal(IntPtr.Zero, NetPcap.NetPcap.OpenConnection("^no-such-device$"));

@@ -174,7 +174,7 @@ namespace NetPcap
         /// <param name="connection">connection to sniff on</param>
         /// <param name="filter">filter to apply on each packet</param>
         /// <param name="timeout">timout before returning</param>
-        /// <returns>list of received packets as tIntPtr</returns>
+        /// <returns>list of received packets as tIntPtr, each a copy the caller frees with Marshal.FreeHGlobal</returns>
         public static List<IntPtr> SniffPacket(IntPtr connection, string filter, int timeout)
         {
             // Buffer for the compiled filter program, handed to pcap_compile to fill in.
@@ -216,9 +216,14 @@ namespace NetPcap
             {
                 if (error == 0)
                     break;
-                // The pointer added here is the capture buffer as pcap returned it. No bytes are
-                // copied.
-                packetList.Add(packet);
+                // pcap reuses its buffer on the next read, so each frame is copied. Its captured
+                // length follows the capture time, two C longs: 4 bytes each on Windows.
+                int length = Marshal.ReadInt32(header, Environment.OSVersion.Platform == PlatformID.Unix ? 2 * IntPtr.Size : 8);
+                byte[] content = new byte[length];
+                Marshal.Copy(packet, content, 0, length);
+                IntPtr copy = Marshal.AllocHGlobal(length);
+                Marshal.Copy(content, 0, copy, length);
+                packetList.Add(copy);
             }
             
             return packetList;
