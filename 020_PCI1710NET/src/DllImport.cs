@@ -250,13 +250,13 @@ namespace PCI1710_NET
         public static extern int i_PCI1710_Read1SSIValue(IntPtr handle, byte moduleNumber, byte SSINbr, out UInt32 position, out UInt32 turn);
 
         [DllImport("PCI1710.dll")]
-        public static extern int i_PCI1710_Read1SSIRawDataValue(IntPtr handle, byte moduleNumber, byte SSINbr, out UInt32 valueArray, byte arraySize);
+        public static extern int i_PCI1710_Read1SSIRawDataValue(IntPtr handle, byte moduleNumber, byte SSINbr, [In, Out] UInt32[] valueArray, byte arraySize);
 
         [DllImport("PCI1710.dll")]
         public static extern int i_PCI1710_ReadAllSSIValue(IntPtr handle, byte moduleNumber, [In, Out] UInt32[] position, [In, Out] UInt32[] turn);
 
         [DllImport("PCI1710.dll")]
-        public static extern int i_PCI1710_ReadAllSSIRawDataValue(IntPtr handle, byte moduleNumber, out UInt32 valueArray, byte arraySize);
+        public static extern int i_PCI1710_ReadAllSSIRawDataValue(IntPtr handle, byte moduleNumber, [In, Out] UInt32[] valueArray, byte arraySize);
 
         [DllImport("PCI1710.dll")]
         public static extern int i_PCI1710_ReadSSI1DigitalInput(IntPtr handle, byte moduleNumber, byte channel, out byte value);
@@ -280,7 +280,7 @@ namespace PCI1710_NET
         public static extern int i_PCI1710_GetSSIValue(IntPtr handle, byte moduleNumber, byte SSINumber, out UInt32 position, out UInt32 turn);
 
         [DllImport("PCI1710.dll")]
-        public static extern int i_PCI1710_GetSSIRawDataValue(IntPtr handle, byte moduleNumber, byte SSINumber, out UInt32 valueArray, byte arraySize);
+        public static extern int i_PCI1710_GetSSIRawDataValue(IntPtr handle, byte moduleNumber, byte SSINumber, [In, Out] UInt32[] valueArray, byte arraySize);
 
         [DllImport("PCI1710.dll")]
         public static extern int i_PCI1710_InitETM(IntPtr handle, byte moduleNumber, byte clockSelection, byte timingUnit, UInt32 timing, out UInt32 realTiming);

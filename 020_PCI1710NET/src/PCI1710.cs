@@ -1113,9 +1113,9 @@ namespace PCI1710_NET
         /// <param name="valueArray"></param>
         /// <param name="arraySize"></param>
         /// <returns></returns>
-        public int Read1SSIRawDataValue(byte moduleNumber, byte SSINbr, out UInt32 valueArray, byte arraySize)
+        public int Read1SSIRawDataValue(byte moduleNumber, byte SSINbr, UInt32[] valueArray, byte arraySize)
         {
-            int ret = DllImport.i_PCI1710_Read1SSIRawDataValue(handle, moduleNumber, SSINbr, out valueArray, arraySize);
+            int ret = DllImport.i_PCI1710_Read1SSIRawDataValue(handle, moduleNumber, SSINbr, valueArray, arraySize);
             return ret;
         }
 
@@ -1139,9 +1139,9 @@ namespace PCI1710_NET
         /// <param name="valueArray"></param>
         /// <param name="arraySize"></param>
         /// <returns></returns>
-        public int ReadAllSSIRawDataValue(byte moduleNumber, out UInt32 valueArray, byte arraySize)
+        public int ReadAllSSIRawDataValue(byte moduleNumber, UInt32[] valueArray, byte arraySize)
         {
-            int ret = DllImport.i_PCI1710_ReadAllSSIRawDataValue(handle, moduleNumber, out valueArray, arraySize);
+            int ret = DllImport.i_PCI1710_ReadAllSSIRawDataValue(handle, moduleNumber, valueArray, arraySize);
             return ret;
         }
 
@@ -1237,9 +1237,9 @@ namespace PCI1710_NET
         /// <param name="valueArray"></param>
         /// <param name="arraySize"></param>
         /// <returns></returns>
-        public int GetSSIRawDataValue(byte moduleNumber, byte SSINumber, out UInt32 valueArray, byte arraySize)
+        public int GetSSIRawDataValue(byte moduleNumber, byte SSINumber, UInt32[] valueArray, byte arraySize)
         {
-            int ret = DllImport.i_PCI1710_GetSSIRawDataValue(handle, moduleNumber, SSINumber, out valueArray, arraySize);
+            int ret = DllImport.i_PCI1710_GetSSIRawDataValue(handle, moduleNumber, SSINumber, valueArray, arraySize);
             return ret;
         }
 
