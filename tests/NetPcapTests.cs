@@ -63,7 +63,7 @@ namespace VellaVex.Tests
                         InternetPacketType.UDPPACKET, "frame " + i.ToString("D3")).SendPacket(connection));
                 Assert.True(sniff.Wait(10000));
                 // Each frame carries its number in its last 3 bytes; they come in the order sent.
-                List<int> numbers = sniff.Result.Select(frame => int.Parse(Marshal.PtrToStringAnsi(frame + 14 + 20 + 8 + 6, 3))).Distinct().ToList();
+                List<int> numbers = sniff.Result.Select(frame => int.Parse(Marshal.PtrToStringAnsi(frame + NetPcap.NetPcap.ETHERNET_HEADER_LENGTH + NetPcap.NetPcap.IP_HEADER_LENGTH + NetPcap.NetPcap.UDP_HEADER_LENGTH + 6, 3))).Distinct().ToList();
                 Assert.Equal(Enumerable.Range(0, 10), numbers);
             }
             finally { Assert.Equal(0, NetPcap.NetPcap.CloseConnection(connection)); }
